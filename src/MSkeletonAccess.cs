@@ -5349,6 +5349,11 @@ public partial class MSkeletonAccess {
         }
     }
     /// <summary>
+    /// The interface the Client lists beside ISync; it adds nothing to it.
+    /// </summary>
+    public interface Iface : ISync {
+    }
+    /// <summary>
     /// The methods a server implementation provides. The Processor calls one per request. Any
     /// exception other than a transport failure reaches the client as a generic InternalError. A
     /// method with a result that returns null makes the client throw MissingResult.

@@ -859,6 +859,3833 @@ public partial class MSceneAccess {
       oprot_.WriteMessageEnd();
       oprot_.Transport.Flush();
     }
+
+    public System.Collections.Generic.List<MAttachment> recv_GetAttachmentsParentsRecursive() {
+      Thrift.Protocol.TMessage msg = iprot_.ReadMessageBegin();
+      if (msg.Type == Thrift.Protocol.TMessageType.Exception) {
+        Thrift.TApplicationException x = Thrift.TApplicationException.Read(iprot_);
+        iprot_.ReadMessageEnd();
+        throw x;
+      }
+      GetAttachmentsParentsRecursive_result result = new GetAttachmentsParentsRecursive_result();
+      result.Read(iprot_);
+      iprot_.ReadMessageEnd();
+      if (result.__isset.success) {
+        return result.Success;
+      }
+      throw new Thrift.TApplicationException(Thrift.TApplicationException.ExceptionType.MissingResult, "GetAttachmentsParentsRecursive failed: unknown result");
+    }
+  }
+
+  /// <summary>
+  /// The methods a scene implementation provides, one for each call of the Client and with its
+  /// signature. A method that returns null makes the client throw MissingResult.
+  /// </summary>
+  public interface ISync : MMIServiceBase.ISync {
+    System.Collections.Generic.List<MSceneObject> GetSceneObjects();
+    MSceneObject GetSceneObjectByID(string id);
+    MSceneObject GetSceneObjectByName(string name);
+    System.Collections.Generic.List<MSceneObject> GetSceneObjectsInRange(MVector3 position, double range);
+    System.Collections.Generic.List<MCollider> GetColliders();
+    MCollider GetColliderById(string id);
+    System.Collections.Generic.List<MCollider> GetCollidersInRange(MVector3 position, double range);
+    System.Collections.Generic.List<MMesh> GetMeshes();
+    MMesh GetMeshByID(string id);
+    System.Collections.Generic.List<MTransform> GetTransforms();
+    MTransform GetTransformByID(string id);
+    System.Collections.Generic.List<MAvatar> GetAvatars();
+    MAvatar GetAvatarByID(string id);
+    MAvatar GetAvatarByName(string name);
+    System.Collections.Generic.List<MAvatar> GetAvatarsInRange(MVector3 position, double distance);
+    double GetSimulationTime();
+    MSceneUpdate GetSceneChanges();
+    MSceneUpdate GetFullScene();
+    MNavigationMesh GetNavigationMesh();
+    byte[] GetData(string fileFormat, string selection);
+    System.Collections.Generic.List<MAttachment> GetAttachments();
+    System.Collections.Generic.List<MAttachment> GetAttachmentsByID(string id);
+    System.Collections.Generic.List<MAttachment> GetAttachmentsByName(string name);
+    System.Collections.Generic.List<MAttachment> GetAttachmentsChildrenRecursive(string id);
+    System.Collections.Generic.List<MAttachment> GetAttachmentsParentsRecursive(string id);
+  }
+
+  /// <summary>
+  /// The interface the Client lists beside ISync; it adds nothing to it.
+  /// </summary>
+  public interface Iface : ISync {
+  }
+
+  [System.Serializable]
+  public class GetSceneObjects_args : Thrift.Protocol.TBase, Thrift.Protocol.TAbstractBase {
+    public GetSceneObjects_args() {
+    }
+
+    public void Read(Thrift.Protocol.TProtocol iprot) {
+      iprot.IncrementRecursionDepth();
+      try {
+        Thrift.Protocol.TField field;
+        iprot.ReadStructBegin();
+        while (true) {
+          field = iprot.ReadFieldBegin();
+          if (field.Type == Thrift.Protocol.TType.Stop) {
+            break;
+          }
+          switch (field.ID) {
+            default:
+              Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              break;
+          }
+          iprot.ReadFieldEnd();
+        }
+        iprot.ReadStructEnd();
+      } finally {
+        iprot.DecrementRecursionDepth();
+      }
+    }
+
+    public void Write(Thrift.Protocol.TProtocol oprot) {
+      oprot.IncrementRecursionDepth();
+      try {
+        var struc = new Thrift.Protocol.TStruct("GetSceneObjects_args");
+        oprot.WriteStructBegin(struc);
+        oprot.WriteFieldStop();
+        oprot.WriteStructEnd();
+      } finally {
+        oprot.DecrementRecursionDepth();
+      }
+    }
+  }
+
+  [System.Serializable]
+  public class GetSceneObjects_result : Thrift.Protocol.TBase, Thrift.Protocol.TAbstractBase {
+    private System.Collections.Generic.List<MSceneObject> _success;
+    [System.Serializable]
+    public struct Isset {
+      public bool success;
+    }
+    public Isset __isset;
+
+    public System.Collections.Generic.List<MSceneObject> Success {
+      get {
+        return _success;
+      }
+      set {
+        __isset.success = true;
+        this._success = value;
+      }
+    }
+
+    public GetSceneObjects_result() {
+    }
+
+    public void Read(Thrift.Protocol.TProtocol iprot) {
+      iprot.IncrementRecursionDepth();
+      try {
+        Thrift.Protocol.TField field;
+        iprot.ReadStructBegin();
+        while (true) {
+          field = iprot.ReadFieldBegin();
+          if (field.Type == Thrift.Protocol.TType.Stop) {
+            break;
+          }
+          switch (field.ID) {
+            case 0:
+              if (field.Type == Thrift.Protocol.TType.List) {
+                {
+                  Success = new System.Collections.Generic.List<MSceneObject>();
+                  Thrift.Protocol.TList _list100 = iprot.ReadListBegin();
+                  for( int _i101 = 0; _i101 < _list100.Count; ++_i101)
+                  {
+                    MSceneObject _elem102;
+                    _elem102 = new MSceneObject();
+                    _elem102.Read(iprot);
+                    Success.Add(_elem102);
+                  }
+                  iprot.ReadListEnd();
+                }
+              } else {
+                Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            default:
+              Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              break;
+          }
+          iprot.ReadFieldEnd();
+        }
+        iprot.ReadStructEnd();
+      } finally {
+        iprot.DecrementRecursionDepth();
+      }
+    }
+
+    public void Write(Thrift.Protocol.TProtocol oprot) {
+      oprot.IncrementRecursionDepth();
+      try {
+        var struc = new Thrift.Protocol.TStruct("GetSceneObjects_result");
+        oprot.WriteStructBegin(struc);
+        var field = new Thrift.Protocol.TField();
+        if (this.__isset.success) {
+          if (Success != null) {
+            field.Name = "Success";
+            field.Type = Thrift.Protocol.TType.List;
+            field.ID = 0;
+            oprot.WriteFieldBegin(field);
+            {
+              oprot.WriteListBegin(new Thrift.Protocol.TList(Thrift.Protocol.TType.Struct, Success.Count));
+              foreach (MSceneObject _iter103 in Success)
+              {
+                _iter103.Write(oprot);
+              }
+              oprot.WriteListEnd();
+            }
+            oprot.WriteFieldEnd();
+          }
+        }
+        oprot.WriteFieldStop();
+        oprot.WriteStructEnd();
+      } finally {
+        oprot.DecrementRecursionDepth();
+      }
+    }
+  }
+
+  [System.Serializable]
+  public class GetSceneObjectByID_args : Thrift.Protocol.TBase, Thrift.Protocol.TAbstractBase {
+    private string _id;
+    [System.Serializable]
+    public struct Isset {
+      public bool id;
+    }
+    public Isset __isset;
+
+    public string Id {
+      get {
+        return _id;
+      }
+      set {
+        __isset.id = true;
+        this._id = value;
+      }
+    }
+
+    public GetSceneObjectByID_args() {
+    }
+
+    public void Read(Thrift.Protocol.TProtocol iprot) {
+      iprot.IncrementRecursionDepth();
+      try {
+        Thrift.Protocol.TField field;
+        iprot.ReadStructBegin();
+        while (true) {
+          field = iprot.ReadFieldBegin();
+          if (field.Type == Thrift.Protocol.TType.Stop) {
+            break;
+          }
+          switch (field.ID) {
+            case 1:
+              if (field.Type == Thrift.Protocol.TType.String) {
+                Id = iprot.ReadString();
+              } else {
+                Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            default:
+              Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              break;
+          }
+          iprot.ReadFieldEnd();
+        }
+        iprot.ReadStructEnd();
+      } finally {
+        iprot.DecrementRecursionDepth();
+      }
+    }
+
+    public void Write(Thrift.Protocol.TProtocol oprot) {
+      oprot.IncrementRecursionDepth();
+      try {
+        var struc = new Thrift.Protocol.TStruct("GetSceneObjectByID_args");
+        oprot.WriteStructBegin(struc);
+        var field = new Thrift.Protocol.TField();
+        if (Id != null && __isset.id) {
+          field.Name = "id";
+          field.Type = Thrift.Protocol.TType.String;
+          field.ID = 1;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteString(Id);
+          oprot.WriteFieldEnd();
+        }
+        oprot.WriteFieldStop();
+        oprot.WriteStructEnd();
+      } finally {
+        oprot.DecrementRecursionDepth();
+      }
+    }
+  }
+
+  [System.Serializable]
+  public class GetSceneObjectByID_result : Thrift.Protocol.TBase, Thrift.Protocol.TAbstractBase {
+    private MSceneObject _success;
+    [System.Serializable]
+    public struct Isset {
+      public bool success;
+    }
+    public Isset __isset;
+
+    public MSceneObject Success {
+      get {
+        return _success;
+      }
+      set {
+        __isset.success = true;
+        this._success = value;
+      }
+    }
+
+    public GetSceneObjectByID_result() {
+    }
+
+    public void Read(Thrift.Protocol.TProtocol iprot) {
+      iprot.IncrementRecursionDepth();
+      try {
+        Thrift.Protocol.TField field;
+        iprot.ReadStructBegin();
+        while (true) {
+          field = iprot.ReadFieldBegin();
+          if (field.Type == Thrift.Protocol.TType.Stop) {
+            break;
+          }
+          switch (field.ID) {
+            case 0:
+              if (field.Type == Thrift.Protocol.TType.Struct) {
+                Success = new MSceneObject();
+                Success.Read(iprot);
+              } else {
+                Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            default:
+              Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              break;
+          }
+          iprot.ReadFieldEnd();
+        }
+        iprot.ReadStructEnd();
+      } finally {
+        iprot.DecrementRecursionDepth();
+      }
+    }
+
+    public void Write(Thrift.Protocol.TProtocol oprot) {
+      oprot.IncrementRecursionDepth();
+      try {
+        var struc = new Thrift.Protocol.TStruct("GetSceneObjectByID_result");
+        oprot.WriteStructBegin(struc);
+        var field = new Thrift.Protocol.TField();
+        if (this.__isset.success) {
+          if (Success != null) {
+            field.Name = "Success";
+            field.Type = Thrift.Protocol.TType.Struct;
+            field.ID = 0;
+            oprot.WriteFieldBegin(field);
+            Success.Write(oprot);
+            oprot.WriteFieldEnd();
+          }
+        }
+        oprot.WriteFieldStop();
+        oprot.WriteStructEnd();
+      } finally {
+        oprot.DecrementRecursionDepth();
+      }
+    }
+  }
+
+  [System.Serializable]
+  public class GetSceneObjectByName_args : Thrift.Protocol.TBase, Thrift.Protocol.TAbstractBase {
+    private string _name;
+    [System.Serializable]
+    public struct Isset {
+      public bool name;
+    }
+    public Isset __isset;
+
+    public string Name {
+      get {
+        return _name;
+      }
+      set {
+        __isset.name = true;
+        this._name = value;
+      }
+    }
+
+    public GetSceneObjectByName_args() {
+    }
+
+    public void Read(Thrift.Protocol.TProtocol iprot) {
+      iprot.IncrementRecursionDepth();
+      try {
+        Thrift.Protocol.TField field;
+        iprot.ReadStructBegin();
+        while (true) {
+          field = iprot.ReadFieldBegin();
+          if (field.Type == Thrift.Protocol.TType.Stop) {
+            break;
+          }
+          switch (field.ID) {
+            case 1:
+              if (field.Type == Thrift.Protocol.TType.String) {
+                Name = iprot.ReadString();
+              } else {
+                Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            default:
+              Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              break;
+          }
+          iprot.ReadFieldEnd();
+        }
+        iprot.ReadStructEnd();
+      } finally {
+        iprot.DecrementRecursionDepth();
+      }
+    }
+
+    public void Write(Thrift.Protocol.TProtocol oprot) {
+      oprot.IncrementRecursionDepth();
+      try {
+        var struc = new Thrift.Protocol.TStruct("GetSceneObjectByName_args");
+        oprot.WriteStructBegin(struc);
+        var field = new Thrift.Protocol.TField();
+        if (Name != null && __isset.name) {
+          field.Name = "name";
+          field.Type = Thrift.Protocol.TType.String;
+          field.ID = 1;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteString(Name);
+          oprot.WriteFieldEnd();
+        }
+        oprot.WriteFieldStop();
+        oprot.WriteStructEnd();
+      } finally {
+        oprot.DecrementRecursionDepth();
+      }
+    }
+  }
+
+  [System.Serializable]
+  public class GetSceneObjectByName_result : Thrift.Protocol.TBase, Thrift.Protocol.TAbstractBase {
+    private MSceneObject _success;
+    [System.Serializable]
+    public struct Isset {
+      public bool success;
+    }
+    public Isset __isset;
+
+    public MSceneObject Success {
+      get {
+        return _success;
+      }
+      set {
+        __isset.success = true;
+        this._success = value;
+      }
+    }
+
+    public GetSceneObjectByName_result() {
+    }
+
+    public void Read(Thrift.Protocol.TProtocol iprot) {
+      iprot.IncrementRecursionDepth();
+      try {
+        Thrift.Protocol.TField field;
+        iprot.ReadStructBegin();
+        while (true) {
+          field = iprot.ReadFieldBegin();
+          if (field.Type == Thrift.Protocol.TType.Stop) {
+            break;
+          }
+          switch (field.ID) {
+            case 0:
+              if (field.Type == Thrift.Protocol.TType.Struct) {
+                Success = new MSceneObject();
+                Success.Read(iprot);
+              } else {
+                Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            default:
+              Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              break;
+          }
+          iprot.ReadFieldEnd();
+        }
+        iprot.ReadStructEnd();
+      } finally {
+        iprot.DecrementRecursionDepth();
+      }
+    }
+
+    public void Write(Thrift.Protocol.TProtocol oprot) {
+      oprot.IncrementRecursionDepth();
+      try {
+        var struc = new Thrift.Protocol.TStruct("GetSceneObjectByName_result");
+        oprot.WriteStructBegin(struc);
+        var field = new Thrift.Protocol.TField();
+        if (this.__isset.success) {
+          if (Success != null) {
+            field.Name = "Success";
+            field.Type = Thrift.Protocol.TType.Struct;
+            field.ID = 0;
+            oprot.WriteFieldBegin(field);
+            Success.Write(oprot);
+            oprot.WriteFieldEnd();
+          }
+        }
+        oprot.WriteFieldStop();
+        oprot.WriteStructEnd();
+      } finally {
+        oprot.DecrementRecursionDepth();
+      }
+    }
+  }
+
+  [System.Serializable]
+  public class GetSceneObjectsInRange_args : Thrift.Protocol.TBase, Thrift.Protocol.TAbstractBase {
+    private MVector3 _position;
+    private double _range;
+    [System.Serializable]
+    public struct Isset {
+      public bool position;
+      public bool range;
+    }
+    public Isset __isset;
+
+    public MVector3 Position {
+      get {
+        return _position;
+      }
+      set {
+        __isset.position = true;
+        this._position = value;
+      }
+    }
+
+    public double Range {
+      get {
+        return _range;
+      }
+      set {
+        __isset.range = true;
+        this._range = value;
+      }
+    }
+
+    public GetSceneObjectsInRange_args() {
+    }
+
+    public void Read(Thrift.Protocol.TProtocol iprot) {
+      iprot.IncrementRecursionDepth();
+      try {
+        Thrift.Protocol.TField field;
+        iprot.ReadStructBegin();
+        while (true) {
+          field = iprot.ReadFieldBegin();
+          if (field.Type == Thrift.Protocol.TType.Stop) {
+            break;
+          }
+          switch (field.ID) {
+            case 1:
+              if (field.Type == Thrift.Protocol.TType.Struct) {
+                Position = new MVector3();
+                Position.Read(iprot);
+              } else {
+                Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 2:
+              if (field.Type == Thrift.Protocol.TType.Double) {
+                Range = iprot.ReadDouble();
+              } else {
+                Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            default:
+              Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              break;
+          }
+          iprot.ReadFieldEnd();
+        }
+        iprot.ReadStructEnd();
+      } finally {
+        iprot.DecrementRecursionDepth();
+      }
+    }
+
+    public void Write(Thrift.Protocol.TProtocol oprot) {
+      oprot.IncrementRecursionDepth();
+      try {
+        var struc = new Thrift.Protocol.TStruct("GetSceneObjectsInRange_args");
+        oprot.WriteStructBegin(struc);
+        var field = new Thrift.Protocol.TField();
+        if (Position != null && __isset.position) {
+          field.Name = "position";
+          field.Type = Thrift.Protocol.TType.Struct;
+          field.ID = 1;
+          oprot.WriteFieldBegin(field);
+          Position.Write(oprot);
+          oprot.WriteFieldEnd();
+        }
+        if (__isset.range) {
+          field.Name = "range";
+          field.Type = Thrift.Protocol.TType.Double;
+          field.ID = 2;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteDouble(Range);
+          oprot.WriteFieldEnd();
+        }
+        oprot.WriteFieldStop();
+        oprot.WriteStructEnd();
+      } finally {
+        oprot.DecrementRecursionDepth();
+      }
+    }
+  }
+
+  [System.Serializable]
+  public class GetSceneObjectsInRange_result : Thrift.Protocol.TBase, Thrift.Protocol.TAbstractBase {
+    private System.Collections.Generic.List<MSceneObject> _success;
+    [System.Serializable]
+    public struct Isset {
+      public bool success;
+    }
+    public Isset __isset;
+
+    public System.Collections.Generic.List<MSceneObject> Success {
+      get {
+        return _success;
+      }
+      set {
+        __isset.success = true;
+        this._success = value;
+      }
+    }
+
+    public GetSceneObjectsInRange_result() {
+    }
+
+    public void Read(Thrift.Protocol.TProtocol iprot) {
+      iprot.IncrementRecursionDepth();
+      try {
+        Thrift.Protocol.TField field;
+        iprot.ReadStructBegin();
+        while (true) {
+          field = iprot.ReadFieldBegin();
+          if (field.Type == Thrift.Protocol.TType.Stop) {
+            break;
+          }
+          switch (field.ID) {
+            case 0:
+              if (field.Type == Thrift.Protocol.TType.List) {
+                {
+                  Success = new System.Collections.Generic.List<MSceneObject>();
+                  Thrift.Protocol.TList _list104 = iprot.ReadListBegin();
+                  for( int _i105 = 0; _i105 < _list104.Count; ++_i105)
+                  {
+                    MSceneObject _elem106;
+                    _elem106 = new MSceneObject();
+                    _elem106.Read(iprot);
+                    Success.Add(_elem106);
+                  }
+                  iprot.ReadListEnd();
+                }
+              } else {
+                Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            default:
+              Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              break;
+          }
+          iprot.ReadFieldEnd();
+        }
+        iprot.ReadStructEnd();
+      } finally {
+        iprot.DecrementRecursionDepth();
+      }
+    }
+
+    public void Write(Thrift.Protocol.TProtocol oprot) {
+      oprot.IncrementRecursionDepth();
+      try {
+        var struc = new Thrift.Protocol.TStruct("GetSceneObjectsInRange_result");
+        oprot.WriteStructBegin(struc);
+        var field = new Thrift.Protocol.TField();
+        if (this.__isset.success) {
+          if (Success != null) {
+            field.Name = "Success";
+            field.Type = Thrift.Protocol.TType.List;
+            field.ID = 0;
+            oprot.WriteFieldBegin(field);
+            {
+              oprot.WriteListBegin(new Thrift.Protocol.TList(Thrift.Protocol.TType.Struct, Success.Count));
+              foreach (MSceneObject _iter107 in Success)
+              {
+                _iter107.Write(oprot);
+              }
+              oprot.WriteListEnd();
+            }
+            oprot.WriteFieldEnd();
+          }
+        }
+        oprot.WriteFieldStop();
+        oprot.WriteStructEnd();
+      } finally {
+        oprot.DecrementRecursionDepth();
+      }
+    }
+  }
+
+  [System.Serializable]
+  public class GetColliders_args : Thrift.Protocol.TBase, Thrift.Protocol.TAbstractBase {
+    public GetColliders_args() {
+    }
+
+    public void Read(Thrift.Protocol.TProtocol iprot) {
+      iprot.IncrementRecursionDepth();
+      try {
+        Thrift.Protocol.TField field;
+        iprot.ReadStructBegin();
+        while (true) {
+          field = iprot.ReadFieldBegin();
+          if (field.Type == Thrift.Protocol.TType.Stop) {
+            break;
+          }
+          switch (field.ID) {
+            default:
+              Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              break;
+          }
+          iprot.ReadFieldEnd();
+        }
+        iprot.ReadStructEnd();
+      } finally {
+        iprot.DecrementRecursionDepth();
+      }
+    }
+
+    public void Write(Thrift.Protocol.TProtocol oprot) {
+      oprot.IncrementRecursionDepth();
+      try {
+        var struc = new Thrift.Protocol.TStruct("GetColliders_args");
+        oprot.WriteStructBegin(struc);
+        oprot.WriteFieldStop();
+        oprot.WriteStructEnd();
+      } finally {
+        oprot.DecrementRecursionDepth();
+      }
+    }
+  }
+
+  [System.Serializable]
+  public class GetColliders_result : Thrift.Protocol.TBase, Thrift.Protocol.TAbstractBase {
+    private System.Collections.Generic.List<MCollider> _success;
+    [System.Serializable]
+    public struct Isset {
+      public bool success;
+    }
+    public Isset __isset;
+
+    public System.Collections.Generic.List<MCollider> Success {
+      get {
+        return _success;
+      }
+      set {
+        __isset.success = true;
+        this._success = value;
+      }
+    }
+
+    public GetColliders_result() {
+    }
+
+    public void Read(Thrift.Protocol.TProtocol iprot) {
+      iprot.IncrementRecursionDepth();
+      try {
+        Thrift.Protocol.TField field;
+        iprot.ReadStructBegin();
+        while (true) {
+          field = iprot.ReadFieldBegin();
+          if (field.Type == Thrift.Protocol.TType.Stop) {
+            break;
+          }
+          switch (field.ID) {
+            case 0:
+              if (field.Type == Thrift.Protocol.TType.List) {
+                {
+                  Success = new System.Collections.Generic.List<MCollider>();
+                  Thrift.Protocol.TList _list108 = iprot.ReadListBegin();
+                  for( int _i109 = 0; _i109 < _list108.Count; ++_i109)
+                  {
+                    MCollider _elem110;
+                    _elem110 = new MCollider();
+                    _elem110.Read(iprot);
+                    Success.Add(_elem110);
+                  }
+                  iprot.ReadListEnd();
+                }
+              } else {
+                Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            default:
+              Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              break;
+          }
+          iprot.ReadFieldEnd();
+        }
+        iprot.ReadStructEnd();
+      } finally {
+        iprot.DecrementRecursionDepth();
+      }
+    }
+
+    public void Write(Thrift.Protocol.TProtocol oprot) {
+      oprot.IncrementRecursionDepth();
+      try {
+        var struc = new Thrift.Protocol.TStruct("GetColliders_result");
+        oprot.WriteStructBegin(struc);
+        var field = new Thrift.Protocol.TField();
+        if (this.__isset.success) {
+          if (Success != null) {
+            field.Name = "Success";
+            field.Type = Thrift.Protocol.TType.List;
+            field.ID = 0;
+            oprot.WriteFieldBegin(field);
+            {
+              oprot.WriteListBegin(new Thrift.Protocol.TList(Thrift.Protocol.TType.Struct, Success.Count));
+              foreach (MCollider _iter111 in Success)
+              {
+                _iter111.Write(oprot);
+              }
+              oprot.WriteListEnd();
+            }
+            oprot.WriteFieldEnd();
+          }
+        }
+        oprot.WriteFieldStop();
+        oprot.WriteStructEnd();
+      } finally {
+        oprot.DecrementRecursionDepth();
+      }
+    }
+  }
+
+  [System.Serializable]
+  public class GetColliderById_args : Thrift.Protocol.TBase, Thrift.Protocol.TAbstractBase {
+    private string _id;
+    [System.Serializable]
+    public struct Isset {
+      public bool id;
+    }
+    public Isset __isset;
+
+    public string Id {
+      get {
+        return _id;
+      }
+      set {
+        __isset.id = true;
+        this._id = value;
+      }
+    }
+
+    public GetColliderById_args() {
+    }
+
+    public void Read(Thrift.Protocol.TProtocol iprot) {
+      iprot.IncrementRecursionDepth();
+      try {
+        Thrift.Protocol.TField field;
+        iprot.ReadStructBegin();
+        while (true) {
+          field = iprot.ReadFieldBegin();
+          if (field.Type == Thrift.Protocol.TType.Stop) {
+            break;
+          }
+          switch (field.ID) {
+            case 1:
+              if (field.Type == Thrift.Protocol.TType.String) {
+                Id = iprot.ReadString();
+              } else {
+                Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            default:
+              Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              break;
+          }
+          iprot.ReadFieldEnd();
+        }
+        iprot.ReadStructEnd();
+      } finally {
+        iprot.DecrementRecursionDepth();
+      }
+    }
+
+    public void Write(Thrift.Protocol.TProtocol oprot) {
+      oprot.IncrementRecursionDepth();
+      try {
+        var struc = new Thrift.Protocol.TStruct("GetColliderById_args");
+        oprot.WriteStructBegin(struc);
+        var field = new Thrift.Protocol.TField();
+        if (Id != null && __isset.id) {
+          field.Name = "id";
+          field.Type = Thrift.Protocol.TType.String;
+          field.ID = 1;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteString(Id);
+          oprot.WriteFieldEnd();
+        }
+        oprot.WriteFieldStop();
+        oprot.WriteStructEnd();
+      } finally {
+        oprot.DecrementRecursionDepth();
+      }
+    }
+  }
+
+  [System.Serializable]
+  public class GetColliderById_result : Thrift.Protocol.TBase, Thrift.Protocol.TAbstractBase {
+    private MCollider _success;
+    [System.Serializable]
+    public struct Isset {
+      public bool success;
+    }
+    public Isset __isset;
+
+    public MCollider Success {
+      get {
+        return _success;
+      }
+      set {
+        __isset.success = true;
+        this._success = value;
+      }
+    }
+
+    public GetColliderById_result() {
+    }
+
+    public void Read(Thrift.Protocol.TProtocol iprot) {
+      iprot.IncrementRecursionDepth();
+      try {
+        Thrift.Protocol.TField field;
+        iprot.ReadStructBegin();
+        while (true) {
+          field = iprot.ReadFieldBegin();
+          if (field.Type == Thrift.Protocol.TType.Stop) {
+            break;
+          }
+          switch (field.ID) {
+            case 0:
+              if (field.Type == Thrift.Protocol.TType.Struct) {
+                Success = new MCollider();
+                Success.Read(iprot);
+              } else {
+                Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            default:
+              Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              break;
+          }
+          iprot.ReadFieldEnd();
+        }
+        iprot.ReadStructEnd();
+      } finally {
+        iprot.DecrementRecursionDepth();
+      }
+    }
+
+    public void Write(Thrift.Protocol.TProtocol oprot) {
+      oprot.IncrementRecursionDepth();
+      try {
+        var struc = new Thrift.Protocol.TStruct("GetColliderById_result");
+        oprot.WriteStructBegin(struc);
+        var field = new Thrift.Protocol.TField();
+        if (this.__isset.success) {
+          if (Success != null) {
+            field.Name = "Success";
+            field.Type = Thrift.Protocol.TType.Struct;
+            field.ID = 0;
+            oprot.WriteFieldBegin(field);
+            Success.Write(oprot);
+            oprot.WriteFieldEnd();
+          }
+        }
+        oprot.WriteFieldStop();
+        oprot.WriteStructEnd();
+      } finally {
+        oprot.DecrementRecursionDepth();
+      }
+    }
+  }
+
+  [System.Serializable]
+  public class GetCollidersInRange_args : Thrift.Protocol.TBase, Thrift.Protocol.TAbstractBase {
+    private MVector3 _position;
+    private double _range;
+    [System.Serializable]
+    public struct Isset {
+      public bool position;
+      public bool range;
+    }
+    public Isset __isset;
+
+    public MVector3 Position {
+      get {
+        return _position;
+      }
+      set {
+        __isset.position = true;
+        this._position = value;
+      }
+    }
+
+    public double Range {
+      get {
+        return _range;
+      }
+      set {
+        __isset.range = true;
+        this._range = value;
+      }
+    }
+
+    public GetCollidersInRange_args() {
+    }
+
+    public void Read(Thrift.Protocol.TProtocol iprot) {
+      iprot.IncrementRecursionDepth();
+      try {
+        Thrift.Protocol.TField field;
+        iprot.ReadStructBegin();
+        while (true) {
+          field = iprot.ReadFieldBegin();
+          if (field.Type == Thrift.Protocol.TType.Stop) {
+            break;
+          }
+          switch (field.ID) {
+            case 1:
+              if (field.Type == Thrift.Protocol.TType.Struct) {
+                Position = new MVector3();
+                Position.Read(iprot);
+              } else {
+                Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 2:
+              if (field.Type == Thrift.Protocol.TType.Double) {
+                Range = iprot.ReadDouble();
+              } else {
+                Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            default:
+              Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              break;
+          }
+          iprot.ReadFieldEnd();
+        }
+        iprot.ReadStructEnd();
+      } finally {
+        iprot.DecrementRecursionDepth();
+      }
+    }
+
+    public void Write(Thrift.Protocol.TProtocol oprot) {
+      oprot.IncrementRecursionDepth();
+      try {
+        var struc = new Thrift.Protocol.TStruct("GetCollidersInRange_args");
+        oprot.WriteStructBegin(struc);
+        var field = new Thrift.Protocol.TField();
+        if (Position != null && __isset.position) {
+          field.Name = "position";
+          field.Type = Thrift.Protocol.TType.Struct;
+          field.ID = 1;
+          oprot.WriteFieldBegin(field);
+          Position.Write(oprot);
+          oprot.WriteFieldEnd();
+        }
+        if (__isset.range) {
+          field.Name = "range";
+          field.Type = Thrift.Protocol.TType.Double;
+          field.ID = 2;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteDouble(Range);
+          oprot.WriteFieldEnd();
+        }
+        oprot.WriteFieldStop();
+        oprot.WriteStructEnd();
+      } finally {
+        oprot.DecrementRecursionDepth();
+      }
+    }
+  }
+
+  [System.Serializable]
+  public class GetCollidersInRange_result : Thrift.Protocol.TBase, Thrift.Protocol.TAbstractBase {
+    private System.Collections.Generic.List<MCollider> _success;
+    [System.Serializable]
+    public struct Isset {
+      public bool success;
+    }
+    public Isset __isset;
+
+    public System.Collections.Generic.List<MCollider> Success {
+      get {
+        return _success;
+      }
+      set {
+        __isset.success = true;
+        this._success = value;
+      }
+    }
+
+    public GetCollidersInRange_result() {
+    }
+
+    public void Read(Thrift.Protocol.TProtocol iprot) {
+      iprot.IncrementRecursionDepth();
+      try {
+        Thrift.Protocol.TField field;
+        iprot.ReadStructBegin();
+        while (true) {
+          field = iprot.ReadFieldBegin();
+          if (field.Type == Thrift.Protocol.TType.Stop) {
+            break;
+          }
+          switch (field.ID) {
+            case 0:
+              if (field.Type == Thrift.Protocol.TType.List) {
+                {
+                  Success = new System.Collections.Generic.List<MCollider>();
+                  Thrift.Protocol.TList _list112 = iprot.ReadListBegin();
+                  for( int _i113 = 0; _i113 < _list112.Count; ++_i113)
+                  {
+                    MCollider _elem114;
+                    _elem114 = new MCollider();
+                    _elem114.Read(iprot);
+                    Success.Add(_elem114);
+                  }
+                  iprot.ReadListEnd();
+                }
+              } else {
+                Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            default:
+              Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              break;
+          }
+          iprot.ReadFieldEnd();
+        }
+        iprot.ReadStructEnd();
+      } finally {
+        iprot.DecrementRecursionDepth();
+      }
+    }
+
+    public void Write(Thrift.Protocol.TProtocol oprot) {
+      oprot.IncrementRecursionDepth();
+      try {
+        var struc = new Thrift.Protocol.TStruct("GetCollidersInRange_result");
+        oprot.WriteStructBegin(struc);
+        var field = new Thrift.Protocol.TField();
+        if (this.__isset.success) {
+          if (Success != null) {
+            field.Name = "Success";
+            field.Type = Thrift.Protocol.TType.List;
+            field.ID = 0;
+            oprot.WriteFieldBegin(field);
+            {
+              oprot.WriteListBegin(new Thrift.Protocol.TList(Thrift.Protocol.TType.Struct, Success.Count));
+              foreach (MCollider _iter115 in Success)
+              {
+                _iter115.Write(oprot);
+              }
+              oprot.WriteListEnd();
+            }
+            oprot.WriteFieldEnd();
+          }
+        }
+        oprot.WriteFieldStop();
+        oprot.WriteStructEnd();
+      } finally {
+        oprot.DecrementRecursionDepth();
+      }
+    }
+  }
+
+  [System.Serializable]
+  public class GetMeshes_args : Thrift.Protocol.TBase, Thrift.Protocol.TAbstractBase {
+    public GetMeshes_args() {
+    }
+
+    public void Read(Thrift.Protocol.TProtocol iprot) {
+      iprot.IncrementRecursionDepth();
+      try {
+        Thrift.Protocol.TField field;
+        iprot.ReadStructBegin();
+        while (true) {
+          field = iprot.ReadFieldBegin();
+          if (field.Type == Thrift.Protocol.TType.Stop) {
+            break;
+          }
+          switch (field.ID) {
+            default:
+              Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              break;
+          }
+          iprot.ReadFieldEnd();
+        }
+        iprot.ReadStructEnd();
+      } finally {
+        iprot.DecrementRecursionDepth();
+      }
+    }
+
+    public void Write(Thrift.Protocol.TProtocol oprot) {
+      oprot.IncrementRecursionDepth();
+      try {
+        var struc = new Thrift.Protocol.TStruct("GetMeshes_args");
+        oprot.WriteStructBegin(struc);
+        oprot.WriteFieldStop();
+        oprot.WriteStructEnd();
+      } finally {
+        oprot.DecrementRecursionDepth();
+      }
+    }
+  }
+
+  [System.Serializable]
+  public class GetMeshes_result : Thrift.Protocol.TBase, Thrift.Protocol.TAbstractBase {
+    private System.Collections.Generic.List<MMesh> _success;
+    [System.Serializable]
+    public struct Isset {
+      public bool success;
+    }
+    public Isset __isset;
+
+    public System.Collections.Generic.List<MMesh> Success {
+      get {
+        return _success;
+      }
+      set {
+        __isset.success = true;
+        this._success = value;
+      }
+    }
+
+    public GetMeshes_result() {
+    }
+
+    public void Read(Thrift.Protocol.TProtocol iprot) {
+      iprot.IncrementRecursionDepth();
+      try {
+        Thrift.Protocol.TField field;
+        iprot.ReadStructBegin();
+        while (true) {
+          field = iprot.ReadFieldBegin();
+          if (field.Type == Thrift.Protocol.TType.Stop) {
+            break;
+          }
+          switch (field.ID) {
+            case 0:
+              if (field.Type == Thrift.Protocol.TType.List) {
+                {
+                  Success = new System.Collections.Generic.List<MMesh>();
+                  Thrift.Protocol.TList _list116 = iprot.ReadListBegin();
+                  for( int _i117 = 0; _i117 < _list116.Count; ++_i117)
+                  {
+                    MMesh _elem118;
+                    _elem118 = new MMesh();
+                    _elem118.Read(iprot);
+                    Success.Add(_elem118);
+                  }
+                  iprot.ReadListEnd();
+                }
+              } else {
+                Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            default:
+              Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              break;
+          }
+          iprot.ReadFieldEnd();
+        }
+        iprot.ReadStructEnd();
+      } finally {
+        iprot.DecrementRecursionDepth();
+      }
+    }
+
+    public void Write(Thrift.Protocol.TProtocol oprot) {
+      oprot.IncrementRecursionDepth();
+      try {
+        var struc = new Thrift.Protocol.TStruct("GetMeshes_result");
+        oprot.WriteStructBegin(struc);
+        var field = new Thrift.Protocol.TField();
+        if (this.__isset.success) {
+          if (Success != null) {
+            field.Name = "Success";
+            field.Type = Thrift.Protocol.TType.List;
+            field.ID = 0;
+            oprot.WriteFieldBegin(field);
+            {
+              oprot.WriteListBegin(new Thrift.Protocol.TList(Thrift.Protocol.TType.Struct, Success.Count));
+              foreach (MMesh _iter119 in Success)
+              {
+                _iter119.Write(oprot);
+              }
+              oprot.WriteListEnd();
+            }
+            oprot.WriteFieldEnd();
+          }
+        }
+        oprot.WriteFieldStop();
+        oprot.WriteStructEnd();
+      } finally {
+        oprot.DecrementRecursionDepth();
+      }
+    }
+  }
+
+  [System.Serializable]
+  public class GetMeshByID_args : Thrift.Protocol.TBase, Thrift.Protocol.TAbstractBase {
+    private string _id;
+    [System.Serializable]
+    public struct Isset {
+      public bool id;
+    }
+    public Isset __isset;
+
+    public string Id {
+      get {
+        return _id;
+      }
+      set {
+        __isset.id = true;
+        this._id = value;
+      }
+    }
+
+    public GetMeshByID_args() {
+    }
+
+    public void Read(Thrift.Protocol.TProtocol iprot) {
+      iprot.IncrementRecursionDepth();
+      try {
+        Thrift.Protocol.TField field;
+        iprot.ReadStructBegin();
+        while (true) {
+          field = iprot.ReadFieldBegin();
+          if (field.Type == Thrift.Protocol.TType.Stop) {
+            break;
+          }
+          switch (field.ID) {
+            case 1:
+              if (field.Type == Thrift.Protocol.TType.String) {
+                Id = iprot.ReadString();
+              } else {
+                Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            default:
+              Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              break;
+          }
+          iprot.ReadFieldEnd();
+        }
+        iprot.ReadStructEnd();
+      } finally {
+        iprot.DecrementRecursionDepth();
+      }
+    }
+
+    public void Write(Thrift.Protocol.TProtocol oprot) {
+      oprot.IncrementRecursionDepth();
+      try {
+        var struc = new Thrift.Protocol.TStruct("GetMeshByID_args");
+        oprot.WriteStructBegin(struc);
+        var field = new Thrift.Protocol.TField();
+        if (Id != null && __isset.id) {
+          field.Name = "id";
+          field.Type = Thrift.Protocol.TType.String;
+          field.ID = 1;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteString(Id);
+          oprot.WriteFieldEnd();
+        }
+        oprot.WriteFieldStop();
+        oprot.WriteStructEnd();
+      } finally {
+        oprot.DecrementRecursionDepth();
+      }
+    }
+  }
+
+  [System.Serializable]
+  public class GetMeshByID_result : Thrift.Protocol.TBase, Thrift.Protocol.TAbstractBase {
+    private MMesh _success;
+    [System.Serializable]
+    public struct Isset {
+      public bool success;
+    }
+    public Isset __isset;
+
+    public MMesh Success {
+      get {
+        return _success;
+      }
+      set {
+        __isset.success = true;
+        this._success = value;
+      }
+    }
+
+    public GetMeshByID_result() {
+    }
+
+    public void Read(Thrift.Protocol.TProtocol iprot) {
+      iprot.IncrementRecursionDepth();
+      try {
+        Thrift.Protocol.TField field;
+        iprot.ReadStructBegin();
+        while (true) {
+          field = iprot.ReadFieldBegin();
+          if (field.Type == Thrift.Protocol.TType.Stop) {
+            break;
+          }
+          switch (field.ID) {
+            case 0:
+              if (field.Type == Thrift.Protocol.TType.Struct) {
+                Success = new MMesh();
+                Success.Read(iprot);
+              } else {
+                Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            default:
+              Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              break;
+          }
+          iprot.ReadFieldEnd();
+        }
+        iprot.ReadStructEnd();
+      } finally {
+        iprot.DecrementRecursionDepth();
+      }
+    }
+
+    public void Write(Thrift.Protocol.TProtocol oprot) {
+      oprot.IncrementRecursionDepth();
+      try {
+        var struc = new Thrift.Protocol.TStruct("GetMeshByID_result");
+        oprot.WriteStructBegin(struc);
+        var field = new Thrift.Protocol.TField();
+        if (this.__isset.success) {
+          if (Success != null) {
+            field.Name = "Success";
+            field.Type = Thrift.Protocol.TType.Struct;
+            field.ID = 0;
+            oprot.WriteFieldBegin(field);
+            Success.Write(oprot);
+            oprot.WriteFieldEnd();
+          }
+        }
+        oprot.WriteFieldStop();
+        oprot.WriteStructEnd();
+      } finally {
+        oprot.DecrementRecursionDepth();
+      }
+    }
+  }
+
+  [System.Serializable]
+  public class GetTransforms_args : Thrift.Protocol.TBase, Thrift.Protocol.TAbstractBase {
+    public GetTransforms_args() {
+    }
+
+    public void Read(Thrift.Protocol.TProtocol iprot) {
+      iprot.IncrementRecursionDepth();
+      try {
+        Thrift.Protocol.TField field;
+        iprot.ReadStructBegin();
+        while (true) {
+          field = iprot.ReadFieldBegin();
+          if (field.Type == Thrift.Protocol.TType.Stop) {
+            break;
+          }
+          switch (field.ID) {
+            default:
+              Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              break;
+          }
+          iprot.ReadFieldEnd();
+        }
+        iprot.ReadStructEnd();
+      } finally {
+        iprot.DecrementRecursionDepth();
+      }
+    }
+
+    public void Write(Thrift.Protocol.TProtocol oprot) {
+      oprot.IncrementRecursionDepth();
+      try {
+        var struc = new Thrift.Protocol.TStruct("GetTransforms_args");
+        oprot.WriteStructBegin(struc);
+        oprot.WriteFieldStop();
+        oprot.WriteStructEnd();
+      } finally {
+        oprot.DecrementRecursionDepth();
+      }
+    }
+  }
+
+  [System.Serializable]
+  public class GetTransforms_result : Thrift.Protocol.TBase, Thrift.Protocol.TAbstractBase {
+    private System.Collections.Generic.List<MTransform> _success;
+    [System.Serializable]
+    public struct Isset {
+      public bool success;
+    }
+    public Isset __isset;
+
+    public System.Collections.Generic.List<MTransform> Success {
+      get {
+        return _success;
+      }
+      set {
+        __isset.success = true;
+        this._success = value;
+      }
+    }
+
+    public GetTransforms_result() {
+    }
+
+    public void Read(Thrift.Protocol.TProtocol iprot) {
+      iprot.IncrementRecursionDepth();
+      try {
+        Thrift.Protocol.TField field;
+        iprot.ReadStructBegin();
+        while (true) {
+          field = iprot.ReadFieldBegin();
+          if (field.Type == Thrift.Protocol.TType.Stop) {
+            break;
+          }
+          switch (field.ID) {
+            case 0:
+              if (field.Type == Thrift.Protocol.TType.List) {
+                {
+                  Success = new System.Collections.Generic.List<MTransform>();
+                  Thrift.Protocol.TList _list120 = iprot.ReadListBegin();
+                  for( int _i121 = 0; _i121 < _list120.Count; ++_i121)
+                  {
+                    MTransform _elem122;
+                    _elem122 = new MTransform();
+                    _elem122.Read(iprot);
+                    Success.Add(_elem122);
+                  }
+                  iprot.ReadListEnd();
+                }
+              } else {
+                Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            default:
+              Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              break;
+          }
+          iprot.ReadFieldEnd();
+        }
+        iprot.ReadStructEnd();
+      } finally {
+        iprot.DecrementRecursionDepth();
+      }
+    }
+
+    public void Write(Thrift.Protocol.TProtocol oprot) {
+      oprot.IncrementRecursionDepth();
+      try {
+        var struc = new Thrift.Protocol.TStruct("GetTransforms_result");
+        oprot.WriteStructBegin(struc);
+        var field = new Thrift.Protocol.TField();
+        if (this.__isset.success) {
+          if (Success != null) {
+            field.Name = "Success";
+            field.Type = Thrift.Protocol.TType.List;
+            field.ID = 0;
+            oprot.WriteFieldBegin(field);
+            {
+              oprot.WriteListBegin(new Thrift.Protocol.TList(Thrift.Protocol.TType.Struct, Success.Count));
+              foreach (MTransform _iter123 in Success)
+              {
+                _iter123.Write(oprot);
+              }
+              oprot.WriteListEnd();
+            }
+            oprot.WriteFieldEnd();
+          }
+        }
+        oprot.WriteFieldStop();
+        oprot.WriteStructEnd();
+      } finally {
+        oprot.DecrementRecursionDepth();
+      }
+    }
+  }
+
+  [System.Serializable]
+  public class GetTransformByID_args : Thrift.Protocol.TBase, Thrift.Protocol.TAbstractBase {
+    private string _id;
+    [System.Serializable]
+    public struct Isset {
+      public bool id;
+    }
+    public Isset __isset;
+
+    public string Id {
+      get {
+        return _id;
+      }
+      set {
+        __isset.id = true;
+        this._id = value;
+      }
+    }
+
+    public GetTransformByID_args() {
+    }
+
+    public void Read(Thrift.Protocol.TProtocol iprot) {
+      iprot.IncrementRecursionDepth();
+      try {
+        Thrift.Protocol.TField field;
+        iprot.ReadStructBegin();
+        while (true) {
+          field = iprot.ReadFieldBegin();
+          if (field.Type == Thrift.Protocol.TType.Stop) {
+            break;
+          }
+          switch (field.ID) {
+            case 1:
+              if (field.Type == Thrift.Protocol.TType.String) {
+                Id = iprot.ReadString();
+              } else {
+                Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            default:
+              Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              break;
+          }
+          iprot.ReadFieldEnd();
+        }
+        iprot.ReadStructEnd();
+      } finally {
+        iprot.DecrementRecursionDepth();
+      }
+    }
+
+    public void Write(Thrift.Protocol.TProtocol oprot) {
+      oprot.IncrementRecursionDepth();
+      try {
+        var struc = new Thrift.Protocol.TStruct("GetTransformByID_args");
+        oprot.WriteStructBegin(struc);
+        var field = new Thrift.Protocol.TField();
+        if (Id != null && __isset.id) {
+          field.Name = "id";
+          field.Type = Thrift.Protocol.TType.String;
+          field.ID = 1;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteString(Id);
+          oprot.WriteFieldEnd();
+        }
+        oprot.WriteFieldStop();
+        oprot.WriteStructEnd();
+      } finally {
+        oprot.DecrementRecursionDepth();
+      }
+    }
+  }
+
+  [System.Serializable]
+  public class GetTransformByID_result : Thrift.Protocol.TBase, Thrift.Protocol.TAbstractBase {
+    private MTransform _success;
+    [System.Serializable]
+    public struct Isset {
+      public bool success;
+    }
+    public Isset __isset;
+
+    public MTransform Success {
+      get {
+        return _success;
+      }
+      set {
+        __isset.success = true;
+        this._success = value;
+      }
+    }
+
+    public GetTransformByID_result() {
+    }
+
+    public void Read(Thrift.Protocol.TProtocol iprot) {
+      iprot.IncrementRecursionDepth();
+      try {
+        Thrift.Protocol.TField field;
+        iprot.ReadStructBegin();
+        while (true) {
+          field = iprot.ReadFieldBegin();
+          if (field.Type == Thrift.Protocol.TType.Stop) {
+            break;
+          }
+          switch (field.ID) {
+            case 0:
+              if (field.Type == Thrift.Protocol.TType.Struct) {
+                Success = new MTransform();
+                Success.Read(iprot);
+              } else {
+                Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            default:
+              Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              break;
+          }
+          iprot.ReadFieldEnd();
+        }
+        iprot.ReadStructEnd();
+      } finally {
+        iprot.DecrementRecursionDepth();
+      }
+    }
+
+    public void Write(Thrift.Protocol.TProtocol oprot) {
+      oprot.IncrementRecursionDepth();
+      try {
+        var struc = new Thrift.Protocol.TStruct("GetTransformByID_result");
+        oprot.WriteStructBegin(struc);
+        var field = new Thrift.Protocol.TField();
+        if (this.__isset.success) {
+          if (Success != null) {
+            field.Name = "Success";
+            field.Type = Thrift.Protocol.TType.Struct;
+            field.ID = 0;
+            oprot.WriteFieldBegin(field);
+            Success.Write(oprot);
+            oprot.WriteFieldEnd();
+          }
+        }
+        oprot.WriteFieldStop();
+        oprot.WriteStructEnd();
+      } finally {
+        oprot.DecrementRecursionDepth();
+      }
+    }
+  }
+
+  [System.Serializable]
+  public class GetAvatars_args : Thrift.Protocol.TBase, Thrift.Protocol.TAbstractBase {
+    public GetAvatars_args() {
+    }
+
+    public void Read(Thrift.Protocol.TProtocol iprot) {
+      iprot.IncrementRecursionDepth();
+      try {
+        Thrift.Protocol.TField field;
+        iprot.ReadStructBegin();
+        while (true) {
+          field = iprot.ReadFieldBegin();
+          if (field.Type == Thrift.Protocol.TType.Stop) {
+            break;
+          }
+          switch (field.ID) {
+            default:
+              Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              break;
+          }
+          iprot.ReadFieldEnd();
+        }
+        iprot.ReadStructEnd();
+      } finally {
+        iprot.DecrementRecursionDepth();
+      }
+    }
+
+    public void Write(Thrift.Protocol.TProtocol oprot) {
+      oprot.IncrementRecursionDepth();
+      try {
+        var struc = new Thrift.Protocol.TStruct("GetAvatars_args");
+        oprot.WriteStructBegin(struc);
+        oprot.WriteFieldStop();
+        oprot.WriteStructEnd();
+      } finally {
+        oprot.DecrementRecursionDepth();
+      }
+    }
+  }
+
+  [System.Serializable]
+  public class GetAvatars_result : Thrift.Protocol.TBase, Thrift.Protocol.TAbstractBase {
+    private System.Collections.Generic.List<MAvatar> _success;
+    [System.Serializable]
+    public struct Isset {
+      public bool success;
+    }
+    public Isset __isset;
+
+    public System.Collections.Generic.List<MAvatar> Success {
+      get {
+        return _success;
+      }
+      set {
+        __isset.success = true;
+        this._success = value;
+      }
+    }
+
+    public GetAvatars_result() {
+    }
+
+    public void Read(Thrift.Protocol.TProtocol iprot) {
+      iprot.IncrementRecursionDepth();
+      try {
+        Thrift.Protocol.TField field;
+        iprot.ReadStructBegin();
+        while (true) {
+          field = iprot.ReadFieldBegin();
+          if (field.Type == Thrift.Protocol.TType.Stop) {
+            break;
+          }
+          switch (field.ID) {
+            case 0:
+              if (field.Type == Thrift.Protocol.TType.List) {
+                {
+                  Success = new System.Collections.Generic.List<MAvatar>();
+                  Thrift.Protocol.TList _list124 = iprot.ReadListBegin();
+                  for( int _i125 = 0; _i125 < _list124.Count; ++_i125)
+                  {
+                    MAvatar _elem126;
+                    _elem126 = new MAvatar();
+                    _elem126.Read(iprot);
+                    Success.Add(_elem126);
+                  }
+                  iprot.ReadListEnd();
+                }
+              } else {
+                Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            default:
+              Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              break;
+          }
+          iprot.ReadFieldEnd();
+        }
+        iprot.ReadStructEnd();
+      } finally {
+        iprot.DecrementRecursionDepth();
+      }
+    }
+
+    public void Write(Thrift.Protocol.TProtocol oprot) {
+      oprot.IncrementRecursionDepth();
+      try {
+        var struc = new Thrift.Protocol.TStruct("GetAvatars_result");
+        oprot.WriteStructBegin(struc);
+        var field = new Thrift.Protocol.TField();
+        if (this.__isset.success) {
+          if (Success != null) {
+            field.Name = "Success";
+            field.Type = Thrift.Protocol.TType.List;
+            field.ID = 0;
+            oprot.WriteFieldBegin(field);
+            {
+              oprot.WriteListBegin(new Thrift.Protocol.TList(Thrift.Protocol.TType.Struct, Success.Count));
+              foreach (MAvatar _iter127 in Success)
+              {
+                _iter127.Write(oprot);
+              }
+              oprot.WriteListEnd();
+            }
+            oprot.WriteFieldEnd();
+          }
+        }
+        oprot.WriteFieldStop();
+        oprot.WriteStructEnd();
+      } finally {
+        oprot.DecrementRecursionDepth();
+      }
+    }
+  }
+
+  [System.Serializable]
+  public class GetAvatarByID_args : Thrift.Protocol.TBase, Thrift.Protocol.TAbstractBase {
+    private string _id;
+    [System.Serializable]
+    public struct Isset {
+      public bool id;
+    }
+    public Isset __isset;
+
+    public string Id {
+      get {
+        return _id;
+      }
+      set {
+        __isset.id = true;
+        this._id = value;
+      }
+    }
+
+    public GetAvatarByID_args() {
+    }
+
+    public void Read(Thrift.Protocol.TProtocol iprot) {
+      iprot.IncrementRecursionDepth();
+      try {
+        Thrift.Protocol.TField field;
+        iprot.ReadStructBegin();
+        while (true) {
+          field = iprot.ReadFieldBegin();
+          if (field.Type == Thrift.Protocol.TType.Stop) {
+            break;
+          }
+          switch (field.ID) {
+            case 1:
+              if (field.Type == Thrift.Protocol.TType.String) {
+                Id = iprot.ReadString();
+              } else {
+                Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            default:
+              Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              break;
+          }
+          iprot.ReadFieldEnd();
+        }
+        iprot.ReadStructEnd();
+      } finally {
+        iprot.DecrementRecursionDepth();
+      }
+    }
+
+    public void Write(Thrift.Protocol.TProtocol oprot) {
+      oprot.IncrementRecursionDepth();
+      try {
+        var struc = new Thrift.Protocol.TStruct("GetAvatarByID_args");
+        oprot.WriteStructBegin(struc);
+        var field = new Thrift.Protocol.TField();
+        if (Id != null && __isset.id) {
+          field.Name = "id";
+          field.Type = Thrift.Protocol.TType.String;
+          field.ID = 1;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteString(Id);
+          oprot.WriteFieldEnd();
+        }
+        oprot.WriteFieldStop();
+        oprot.WriteStructEnd();
+      } finally {
+        oprot.DecrementRecursionDepth();
+      }
+    }
+  }
+
+  [System.Serializable]
+  public class GetAvatarByID_result : Thrift.Protocol.TBase, Thrift.Protocol.TAbstractBase {
+    private MAvatar _success;
+    [System.Serializable]
+    public struct Isset {
+      public bool success;
+    }
+    public Isset __isset;
+
+    public MAvatar Success {
+      get {
+        return _success;
+      }
+      set {
+        __isset.success = true;
+        this._success = value;
+      }
+    }
+
+    public GetAvatarByID_result() {
+    }
+
+    public void Read(Thrift.Protocol.TProtocol iprot) {
+      iprot.IncrementRecursionDepth();
+      try {
+        Thrift.Protocol.TField field;
+        iprot.ReadStructBegin();
+        while (true) {
+          field = iprot.ReadFieldBegin();
+          if (field.Type == Thrift.Protocol.TType.Stop) {
+            break;
+          }
+          switch (field.ID) {
+            case 0:
+              if (field.Type == Thrift.Protocol.TType.Struct) {
+                Success = new MAvatar();
+                Success.Read(iprot);
+              } else {
+                Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            default:
+              Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              break;
+          }
+          iprot.ReadFieldEnd();
+        }
+        iprot.ReadStructEnd();
+      } finally {
+        iprot.DecrementRecursionDepth();
+      }
+    }
+
+    public void Write(Thrift.Protocol.TProtocol oprot) {
+      oprot.IncrementRecursionDepth();
+      try {
+        var struc = new Thrift.Protocol.TStruct("GetAvatarByID_result");
+        oprot.WriteStructBegin(struc);
+        var field = new Thrift.Protocol.TField();
+        if (this.__isset.success) {
+          if (Success != null) {
+            field.Name = "Success";
+            field.Type = Thrift.Protocol.TType.Struct;
+            field.ID = 0;
+            oprot.WriteFieldBegin(field);
+            Success.Write(oprot);
+            oprot.WriteFieldEnd();
+          }
+        }
+        oprot.WriteFieldStop();
+        oprot.WriteStructEnd();
+      } finally {
+        oprot.DecrementRecursionDepth();
+      }
+    }
+  }
+
+  [System.Serializable]
+  public class GetAvatarByName_args : Thrift.Protocol.TBase, Thrift.Protocol.TAbstractBase {
+    private string _name;
+    [System.Serializable]
+    public struct Isset {
+      public bool name;
+    }
+    public Isset __isset;
+
+    public string Name {
+      get {
+        return _name;
+      }
+      set {
+        __isset.name = true;
+        this._name = value;
+      }
+    }
+
+    public GetAvatarByName_args() {
+    }
+
+    public void Read(Thrift.Protocol.TProtocol iprot) {
+      iprot.IncrementRecursionDepth();
+      try {
+        Thrift.Protocol.TField field;
+        iprot.ReadStructBegin();
+        while (true) {
+          field = iprot.ReadFieldBegin();
+          if (field.Type == Thrift.Protocol.TType.Stop) {
+            break;
+          }
+          switch (field.ID) {
+            case 1:
+              if (field.Type == Thrift.Protocol.TType.String) {
+                Name = iprot.ReadString();
+              } else {
+                Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            default:
+              Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              break;
+          }
+          iprot.ReadFieldEnd();
+        }
+        iprot.ReadStructEnd();
+      } finally {
+        iprot.DecrementRecursionDepth();
+      }
+    }
+
+    public void Write(Thrift.Protocol.TProtocol oprot) {
+      oprot.IncrementRecursionDepth();
+      try {
+        var struc = new Thrift.Protocol.TStruct("GetAvatarByName_args");
+        oprot.WriteStructBegin(struc);
+        var field = new Thrift.Protocol.TField();
+        if (Name != null && __isset.name) {
+          field.Name = "name";
+          field.Type = Thrift.Protocol.TType.String;
+          field.ID = 1;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteString(Name);
+          oprot.WriteFieldEnd();
+        }
+        oprot.WriteFieldStop();
+        oprot.WriteStructEnd();
+      } finally {
+        oprot.DecrementRecursionDepth();
+      }
+    }
+  }
+
+  [System.Serializable]
+  public class GetAvatarByName_result : Thrift.Protocol.TBase, Thrift.Protocol.TAbstractBase {
+    private MAvatar _success;
+    [System.Serializable]
+    public struct Isset {
+      public bool success;
+    }
+    public Isset __isset;
+
+    public MAvatar Success {
+      get {
+        return _success;
+      }
+      set {
+        __isset.success = true;
+        this._success = value;
+      }
+    }
+
+    public GetAvatarByName_result() {
+    }
+
+    public void Read(Thrift.Protocol.TProtocol iprot) {
+      iprot.IncrementRecursionDepth();
+      try {
+        Thrift.Protocol.TField field;
+        iprot.ReadStructBegin();
+        while (true) {
+          field = iprot.ReadFieldBegin();
+          if (field.Type == Thrift.Protocol.TType.Stop) {
+            break;
+          }
+          switch (field.ID) {
+            case 0:
+              if (field.Type == Thrift.Protocol.TType.Struct) {
+                Success = new MAvatar();
+                Success.Read(iprot);
+              } else {
+                Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            default:
+              Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              break;
+          }
+          iprot.ReadFieldEnd();
+        }
+        iprot.ReadStructEnd();
+      } finally {
+        iprot.DecrementRecursionDepth();
+      }
+    }
+
+    public void Write(Thrift.Protocol.TProtocol oprot) {
+      oprot.IncrementRecursionDepth();
+      try {
+        var struc = new Thrift.Protocol.TStruct("GetAvatarByName_result");
+        oprot.WriteStructBegin(struc);
+        var field = new Thrift.Protocol.TField();
+        if (this.__isset.success) {
+          if (Success != null) {
+            field.Name = "Success";
+            field.Type = Thrift.Protocol.TType.Struct;
+            field.ID = 0;
+            oprot.WriteFieldBegin(field);
+            Success.Write(oprot);
+            oprot.WriteFieldEnd();
+          }
+        }
+        oprot.WriteFieldStop();
+        oprot.WriteStructEnd();
+      } finally {
+        oprot.DecrementRecursionDepth();
+      }
+    }
+  }
+
+  [System.Serializable]
+  public class GetAvatarsInRange_args : Thrift.Protocol.TBase, Thrift.Protocol.TAbstractBase {
+    private MVector3 _position;
+    private double _distance;
+    [System.Serializable]
+    public struct Isset {
+      public bool position;
+      public bool distance;
+    }
+    public Isset __isset;
+
+    public MVector3 Position {
+      get {
+        return _position;
+      }
+      set {
+        __isset.position = true;
+        this._position = value;
+      }
+    }
+
+    public double Distance {
+      get {
+        return _distance;
+      }
+      set {
+        __isset.distance = true;
+        this._distance = value;
+      }
+    }
+
+    public GetAvatarsInRange_args() {
+    }
+
+    public void Read(Thrift.Protocol.TProtocol iprot) {
+      iprot.IncrementRecursionDepth();
+      try {
+        Thrift.Protocol.TField field;
+        iprot.ReadStructBegin();
+        while (true) {
+          field = iprot.ReadFieldBegin();
+          if (field.Type == Thrift.Protocol.TType.Stop) {
+            break;
+          }
+          switch (field.ID) {
+            case 1:
+              if (field.Type == Thrift.Protocol.TType.Struct) {
+                Position = new MVector3();
+                Position.Read(iprot);
+              } else {
+                Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 2:
+              if (field.Type == Thrift.Protocol.TType.Double) {
+                Distance = iprot.ReadDouble();
+              } else {
+                Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            default:
+              Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              break;
+          }
+          iprot.ReadFieldEnd();
+        }
+        iprot.ReadStructEnd();
+      } finally {
+        iprot.DecrementRecursionDepth();
+      }
+    }
+
+    public void Write(Thrift.Protocol.TProtocol oprot) {
+      oprot.IncrementRecursionDepth();
+      try {
+        var struc = new Thrift.Protocol.TStruct("GetAvatarsInRange_args");
+        oprot.WriteStructBegin(struc);
+        var field = new Thrift.Protocol.TField();
+        if (Position != null && __isset.position) {
+          field.Name = "position";
+          field.Type = Thrift.Protocol.TType.Struct;
+          field.ID = 1;
+          oprot.WriteFieldBegin(field);
+          Position.Write(oprot);
+          oprot.WriteFieldEnd();
+        }
+        if (__isset.distance) {
+          field.Name = "distance";
+          field.Type = Thrift.Protocol.TType.Double;
+          field.ID = 2;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteDouble(Distance);
+          oprot.WriteFieldEnd();
+        }
+        oprot.WriteFieldStop();
+        oprot.WriteStructEnd();
+      } finally {
+        oprot.DecrementRecursionDepth();
+      }
+    }
+  }
+
+  [System.Serializable]
+  public class GetAvatarsInRange_result : Thrift.Protocol.TBase, Thrift.Protocol.TAbstractBase {
+    private System.Collections.Generic.List<MAvatar> _success;
+    [System.Serializable]
+    public struct Isset {
+      public bool success;
+    }
+    public Isset __isset;
+
+    public System.Collections.Generic.List<MAvatar> Success {
+      get {
+        return _success;
+      }
+      set {
+        __isset.success = true;
+        this._success = value;
+      }
+    }
+
+    public GetAvatarsInRange_result() {
+    }
+
+    public void Read(Thrift.Protocol.TProtocol iprot) {
+      iprot.IncrementRecursionDepth();
+      try {
+        Thrift.Protocol.TField field;
+        iprot.ReadStructBegin();
+        while (true) {
+          field = iprot.ReadFieldBegin();
+          if (field.Type == Thrift.Protocol.TType.Stop) {
+            break;
+          }
+          switch (field.ID) {
+            case 0:
+              if (field.Type == Thrift.Protocol.TType.List) {
+                {
+                  Success = new System.Collections.Generic.List<MAvatar>();
+                  Thrift.Protocol.TList _list128 = iprot.ReadListBegin();
+                  for( int _i129 = 0; _i129 < _list128.Count; ++_i129)
+                  {
+                    MAvatar _elem130;
+                    _elem130 = new MAvatar();
+                    _elem130.Read(iprot);
+                    Success.Add(_elem130);
+                  }
+                  iprot.ReadListEnd();
+                }
+              } else {
+                Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            default:
+              Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              break;
+          }
+          iprot.ReadFieldEnd();
+        }
+        iprot.ReadStructEnd();
+      } finally {
+        iprot.DecrementRecursionDepth();
+      }
+    }
+
+    public void Write(Thrift.Protocol.TProtocol oprot) {
+      oprot.IncrementRecursionDepth();
+      try {
+        var struc = new Thrift.Protocol.TStruct("GetAvatarsInRange_result");
+        oprot.WriteStructBegin(struc);
+        var field = new Thrift.Protocol.TField();
+        if (this.__isset.success) {
+          if (Success != null) {
+            field.Name = "Success";
+            field.Type = Thrift.Protocol.TType.List;
+            field.ID = 0;
+            oprot.WriteFieldBegin(field);
+            {
+              oprot.WriteListBegin(new Thrift.Protocol.TList(Thrift.Protocol.TType.Struct, Success.Count));
+              foreach (MAvatar _iter131 in Success)
+              {
+                _iter131.Write(oprot);
+              }
+              oprot.WriteListEnd();
+            }
+            oprot.WriteFieldEnd();
+          }
+        }
+        oprot.WriteFieldStop();
+        oprot.WriteStructEnd();
+      } finally {
+        oprot.DecrementRecursionDepth();
+      }
+    }
+  }
+
+  [System.Serializable]
+  public class GetSimulationTime_args : Thrift.Protocol.TBase, Thrift.Protocol.TAbstractBase {
+    public GetSimulationTime_args() {
+    }
+
+    public void Read(Thrift.Protocol.TProtocol iprot) {
+      iprot.IncrementRecursionDepth();
+      try {
+        Thrift.Protocol.TField field;
+        iprot.ReadStructBegin();
+        while (true) {
+          field = iprot.ReadFieldBegin();
+          if (field.Type == Thrift.Protocol.TType.Stop) {
+            break;
+          }
+          switch (field.ID) {
+            default:
+              Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              break;
+          }
+          iprot.ReadFieldEnd();
+        }
+        iprot.ReadStructEnd();
+      } finally {
+        iprot.DecrementRecursionDepth();
+      }
+    }
+
+    public void Write(Thrift.Protocol.TProtocol oprot) {
+      oprot.IncrementRecursionDepth();
+      try {
+        var struc = new Thrift.Protocol.TStruct("GetSimulationTime_args");
+        oprot.WriteStructBegin(struc);
+        oprot.WriteFieldStop();
+        oprot.WriteStructEnd();
+      } finally {
+        oprot.DecrementRecursionDepth();
+      }
+    }
+  }
+
+  [System.Serializable]
+  public class GetSimulationTime_result : Thrift.Protocol.TBase, Thrift.Protocol.TAbstractBase {
+    private double _success;
+    [System.Serializable]
+    public struct Isset {
+      public bool success;
+    }
+    public Isset __isset;
+
+    public double Success {
+      get {
+        return _success;
+      }
+      set {
+        __isset.success = true;
+        this._success = value;
+      }
+    }
+
+    public GetSimulationTime_result() {
+    }
+
+    public void Read(Thrift.Protocol.TProtocol iprot) {
+      iprot.IncrementRecursionDepth();
+      try {
+        Thrift.Protocol.TField field;
+        iprot.ReadStructBegin();
+        while (true) {
+          field = iprot.ReadFieldBegin();
+          if (field.Type == Thrift.Protocol.TType.Stop) {
+            break;
+          }
+          switch (field.ID) {
+            case 0:
+              if (field.Type == Thrift.Protocol.TType.Double) {
+                Success = iprot.ReadDouble();
+              } else {
+                Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            default:
+              Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              break;
+          }
+          iprot.ReadFieldEnd();
+        }
+        iprot.ReadStructEnd();
+      } finally {
+        iprot.DecrementRecursionDepth();
+      }
+    }
+
+    public void Write(Thrift.Protocol.TProtocol oprot) {
+      oprot.IncrementRecursionDepth();
+      try {
+        var struc = new Thrift.Protocol.TStruct("GetSimulationTime_result");
+        oprot.WriteStructBegin(struc);
+        var field = new Thrift.Protocol.TField();
+        if (this.__isset.success) {
+          field.Name = "Success";
+          field.Type = Thrift.Protocol.TType.Double;
+          field.ID = 0;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteDouble(Success);
+          oprot.WriteFieldEnd();
+        }
+        oprot.WriteFieldStop();
+        oprot.WriteStructEnd();
+      } finally {
+        oprot.DecrementRecursionDepth();
+      }
+    }
+  }
+
+  [System.Serializable]
+  public class GetSceneChanges_args : Thrift.Protocol.TBase, Thrift.Protocol.TAbstractBase {
+    public GetSceneChanges_args() {
+    }
+
+    public void Read(Thrift.Protocol.TProtocol iprot) {
+      iprot.IncrementRecursionDepth();
+      try {
+        Thrift.Protocol.TField field;
+        iprot.ReadStructBegin();
+        while (true) {
+          field = iprot.ReadFieldBegin();
+          if (field.Type == Thrift.Protocol.TType.Stop) {
+            break;
+          }
+          switch (field.ID) {
+            default:
+              Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              break;
+          }
+          iprot.ReadFieldEnd();
+        }
+        iprot.ReadStructEnd();
+      } finally {
+        iprot.DecrementRecursionDepth();
+      }
+    }
+
+    public void Write(Thrift.Protocol.TProtocol oprot) {
+      oprot.IncrementRecursionDepth();
+      try {
+        var struc = new Thrift.Protocol.TStruct("GetSceneChanges_args");
+        oprot.WriteStructBegin(struc);
+        oprot.WriteFieldStop();
+        oprot.WriteStructEnd();
+      } finally {
+        oprot.DecrementRecursionDepth();
+      }
+    }
+  }
+
+  [System.Serializable]
+  public class GetSceneChanges_result : Thrift.Protocol.TBase, Thrift.Protocol.TAbstractBase {
+    private MSceneUpdate _success;
+    [System.Serializable]
+    public struct Isset {
+      public bool success;
+    }
+    public Isset __isset;
+
+    public MSceneUpdate Success {
+      get {
+        return _success;
+      }
+      set {
+        __isset.success = true;
+        this._success = value;
+      }
+    }
+
+    public GetSceneChanges_result() {
+    }
+
+    public void Read(Thrift.Protocol.TProtocol iprot) {
+      iprot.IncrementRecursionDepth();
+      try {
+        Thrift.Protocol.TField field;
+        iprot.ReadStructBegin();
+        while (true) {
+          field = iprot.ReadFieldBegin();
+          if (field.Type == Thrift.Protocol.TType.Stop) {
+            break;
+          }
+          switch (field.ID) {
+            case 0:
+              if (field.Type == Thrift.Protocol.TType.Struct) {
+                Success = new MSceneUpdate();
+                Success.Read(iprot);
+              } else {
+                Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            default:
+              Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              break;
+          }
+          iprot.ReadFieldEnd();
+        }
+        iprot.ReadStructEnd();
+      } finally {
+        iprot.DecrementRecursionDepth();
+      }
+    }
+
+    public void Write(Thrift.Protocol.TProtocol oprot) {
+      oprot.IncrementRecursionDepth();
+      try {
+        var struc = new Thrift.Protocol.TStruct("GetSceneChanges_result");
+        oprot.WriteStructBegin(struc);
+        var field = new Thrift.Protocol.TField();
+        if (this.__isset.success) {
+          if (Success != null) {
+            field.Name = "Success";
+            field.Type = Thrift.Protocol.TType.Struct;
+            field.ID = 0;
+            oprot.WriteFieldBegin(field);
+            Success.Write(oprot);
+            oprot.WriteFieldEnd();
+          }
+        }
+        oprot.WriteFieldStop();
+        oprot.WriteStructEnd();
+      } finally {
+        oprot.DecrementRecursionDepth();
+      }
+    }
+  }
+
+  [System.Serializable]
+  public class GetFullScene_args : Thrift.Protocol.TBase, Thrift.Protocol.TAbstractBase {
+    public GetFullScene_args() {
+    }
+
+    public void Read(Thrift.Protocol.TProtocol iprot) {
+      iprot.IncrementRecursionDepth();
+      try {
+        Thrift.Protocol.TField field;
+        iprot.ReadStructBegin();
+        while (true) {
+          field = iprot.ReadFieldBegin();
+          if (field.Type == Thrift.Protocol.TType.Stop) {
+            break;
+          }
+          switch (field.ID) {
+            default:
+              Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              break;
+          }
+          iprot.ReadFieldEnd();
+        }
+        iprot.ReadStructEnd();
+      } finally {
+        iprot.DecrementRecursionDepth();
+      }
+    }
+
+    public void Write(Thrift.Protocol.TProtocol oprot) {
+      oprot.IncrementRecursionDepth();
+      try {
+        var struc = new Thrift.Protocol.TStruct("GetFullScene_args");
+        oprot.WriteStructBegin(struc);
+        oprot.WriteFieldStop();
+        oprot.WriteStructEnd();
+      } finally {
+        oprot.DecrementRecursionDepth();
+      }
+    }
+  }
+
+  [System.Serializable]
+  public class GetFullScene_result : Thrift.Protocol.TBase, Thrift.Protocol.TAbstractBase {
+    private MSceneUpdate _success;
+    [System.Serializable]
+    public struct Isset {
+      public bool success;
+    }
+    public Isset __isset;
+
+    public MSceneUpdate Success {
+      get {
+        return _success;
+      }
+      set {
+        __isset.success = true;
+        this._success = value;
+      }
+    }
+
+    public GetFullScene_result() {
+    }
+
+    public void Read(Thrift.Protocol.TProtocol iprot) {
+      iprot.IncrementRecursionDepth();
+      try {
+        Thrift.Protocol.TField field;
+        iprot.ReadStructBegin();
+        while (true) {
+          field = iprot.ReadFieldBegin();
+          if (field.Type == Thrift.Protocol.TType.Stop) {
+            break;
+          }
+          switch (field.ID) {
+            case 0:
+              if (field.Type == Thrift.Protocol.TType.Struct) {
+                Success = new MSceneUpdate();
+                Success.Read(iprot);
+              } else {
+                Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            default:
+              Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              break;
+          }
+          iprot.ReadFieldEnd();
+        }
+        iprot.ReadStructEnd();
+      } finally {
+        iprot.DecrementRecursionDepth();
+      }
+    }
+
+    public void Write(Thrift.Protocol.TProtocol oprot) {
+      oprot.IncrementRecursionDepth();
+      try {
+        var struc = new Thrift.Protocol.TStruct("GetFullScene_result");
+        oprot.WriteStructBegin(struc);
+        var field = new Thrift.Protocol.TField();
+        if (this.__isset.success) {
+          if (Success != null) {
+            field.Name = "Success";
+            field.Type = Thrift.Protocol.TType.Struct;
+            field.ID = 0;
+            oprot.WriteFieldBegin(field);
+            Success.Write(oprot);
+            oprot.WriteFieldEnd();
+          }
+        }
+        oprot.WriteFieldStop();
+        oprot.WriteStructEnd();
+      } finally {
+        oprot.DecrementRecursionDepth();
+      }
+    }
+  }
+
+  [System.Serializable]
+  public class GetNavigationMesh_args : Thrift.Protocol.TBase, Thrift.Protocol.TAbstractBase {
+    public GetNavigationMesh_args() {
+    }
+
+    public void Read(Thrift.Protocol.TProtocol iprot) {
+      iprot.IncrementRecursionDepth();
+      try {
+        Thrift.Protocol.TField field;
+        iprot.ReadStructBegin();
+        while (true) {
+          field = iprot.ReadFieldBegin();
+          if (field.Type == Thrift.Protocol.TType.Stop) {
+            break;
+          }
+          switch (field.ID) {
+            default:
+              Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              break;
+          }
+          iprot.ReadFieldEnd();
+        }
+        iprot.ReadStructEnd();
+      } finally {
+        iprot.DecrementRecursionDepth();
+      }
+    }
+
+    public void Write(Thrift.Protocol.TProtocol oprot) {
+      oprot.IncrementRecursionDepth();
+      try {
+        var struc = new Thrift.Protocol.TStruct("GetNavigationMesh_args");
+        oprot.WriteStructBegin(struc);
+        oprot.WriteFieldStop();
+        oprot.WriteStructEnd();
+      } finally {
+        oprot.DecrementRecursionDepth();
+      }
+    }
+  }
+
+  [System.Serializable]
+  public class GetNavigationMesh_result : Thrift.Protocol.TBase, Thrift.Protocol.TAbstractBase {
+    private MNavigationMesh _success;
+    [System.Serializable]
+    public struct Isset {
+      public bool success;
+    }
+    public Isset __isset;
+
+    public MNavigationMesh Success {
+      get {
+        return _success;
+      }
+      set {
+        __isset.success = true;
+        this._success = value;
+      }
+    }
+
+    public GetNavigationMesh_result() {
+    }
+
+    public void Read(Thrift.Protocol.TProtocol iprot) {
+      iprot.IncrementRecursionDepth();
+      try {
+        Thrift.Protocol.TField field;
+        iprot.ReadStructBegin();
+        while (true) {
+          field = iprot.ReadFieldBegin();
+          if (field.Type == Thrift.Protocol.TType.Stop) {
+            break;
+          }
+          switch (field.ID) {
+            case 0:
+              if (field.Type == Thrift.Protocol.TType.Struct) {
+                Success = new MNavigationMesh();
+                Success.Read(iprot);
+              } else {
+                Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            default:
+              Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              break;
+          }
+          iprot.ReadFieldEnd();
+        }
+        iprot.ReadStructEnd();
+      } finally {
+        iprot.DecrementRecursionDepth();
+      }
+    }
+
+    public void Write(Thrift.Protocol.TProtocol oprot) {
+      oprot.IncrementRecursionDepth();
+      try {
+        var struc = new Thrift.Protocol.TStruct("GetNavigationMesh_result");
+        oprot.WriteStructBegin(struc);
+        var field = new Thrift.Protocol.TField();
+        if (this.__isset.success) {
+          if (Success != null) {
+            field.Name = "Success";
+            field.Type = Thrift.Protocol.TType.Struct;
+            field.ID = 0;
+            oprot.WriteFieldBegin(field);
+            Success.Write(oprot);
+            oprot.WriteFieldEnd();
+          }
+        }
+        oprot.WriteFieldStop();
+        oprot.WriteStructEnd();
+      } finally {
+        oprot.DecrementRecursionDepth();
+      }
+    }
+  }
+
+  [System.Serializable]
+  public class GetData_args : Thrift.Protocol.TBase, Thrift.Protocol.TAbstractBase {
+    private string _fileFormat;
+    private string _selection;
+    [System.Serializable]
+    public struct Isset {
+      public bool fileFormat;
+      public bool selection;
+    }
+    public Isset __isset;
+
+    public string FileFormat {
+      get {
+        return _fileFormat;
+      }
+      set {
+        __isset.fileFormat = true;
+        this._fileFormat = value;
+      }
+    }
+
+    public string Selection {
+      get {
+        return _selection;
+      }
+      set {
+        __isset.selection = true;
+        this._selection = value;
+      }
+    }
+
+    public GetData_args() {
+    }
+
+    public void Read(Thrift.Protocol.TProtocol iprot) {
+      iprot.IncrementRecursionDepth();
+      try {
+        Thrift.Protocol.TField field;
+        iprot.ReadStructBegin();
+        while (true) {
+          field = iprot.ReadFieldBegin();
+          if (field.Type == Thrift.Protocol.TType.Stop) {
+            break;
+          }
+          switch (field.ID) {
+            case 1:
+              if (field.Type == Thrift.Protocol.TType.String) {
+                FileFormat = iprot.ReadString();
+              } else {
+                Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 2:
+              if (field.Type == Thrift.Protocol.TType.String) {
+                Selection = iprot.ReadString();
+              } else {
+                Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            default:
+              Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              break;
+          }
+          iprot.ReadFieldEnd();
+        }
+        iprot.ReadStructEnd();
+      } finally {
+        iprot.DecrementRecursionDepth();
+      }
+    }
+
+    public void Write(Thrift.Protocol.TProtocol oprot) {
+      oprot.IncrementRecursionDepth();
+      try {
+        var struc = new Thrift.Protocol.TStruct("GetData_args");
+        oprot.WriteStructBegin(struc);
+        var field = new Thrift.Protocol.TField();
+        if (FileFormat != null && __isset.fileFormat) {
+          field.Name = "fileFormat";
+          field.Type = Thrift.Protocol.TType.String;
+          field.ID = 1;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteString(FileFormat);
+          oprot.WriteFieldEnd();
+        }
+        if (Selection != null && __isset.selection) {
+          field.Name = "selection";
+          field.Type = Thrift.Protocol.TType.String;
+          field.ID = 2;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteString(Selection);
+          oprot.WriteFieldEnd();
+        }
+        oprot.WriteFieldStop();
+        oprot.WriteStructEnd();
+      } finally {
+        oprot.DecrementRecursionDepth();
+      }
+    }
+  }
+
+  [System.Serializable]
+  public class GetData_result : Thrift.Protocol.TBase, Thrift.Protocol.TAbstractBase {
+    private byte[] _success;
+    [System.Serializable]
+    public struct Isset {
+      public bool success;
+    }
+    public Isset __isset;
+
+    public byte[] Success {
+      get {
+        return _success;
+      }
+      set {
+        __isset.success = true;
+        this._success = value;
+      }
+    }
+
+    public GetData_result() {
+    }
+
+    public void Read(Thrift.Protocol.TProtocol iprot) {
+      iprot.IncrementRecursionDepth();
+      try {
+        Thrift.Protocol.TField field;
+        iprot.ReadStructBegin();
+        while (true) {
+          field = iprot.ReadFieldBegin();
+          if (field.Type == Thrift.Protocol.TType.Stop) {
+            break;
+          }
+          switch (field.ID) {
+            case 0:
+              if (field.Type == Thrift.Protocol.TType.String) {
+                Success = iprot.ReadBinary();
+              } else {
+                Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            default:
+              Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              break;
+          }
+          iprot.ReadFieldEnd();
+        }
+        iprot.ReadStructEnd();
+      } finally {
+        iprot.DecrementRecursionDepth();
+      }
+    }
+
+    public void Write(Thrift.Protocol.TProtocol oprot) {
+      oprot.IncrementRecursionDepth();
+      try {
+        var struc = new Thrift.Protocol.TStruct("GetData_result");
+        oprot.WriteStructBegin(struc);
+        var field = new Thrift.Protocol.TField();
+        if (this.__isset.success) {
+          if (Success != null) {
+            field.Name = "Success";
+            field.Type = Thrift.Protocol.TType.String;
+            field.ID = 0;
+            oprot.WriteFieldBegin(field);
+            oprot.WriteBinary(Success);
+            oprot.WriteFieldEnd();
+          }
+        }
+        oprot.WriteFieldStop();
+        oprot.WriteStructEnd();
+      } finally {
+        oprot.DecrementRecursionDepth();
+      }
+    }
+  }
+
+  [System.Serializable]
+  public class GetAttachments_args : Thrift.Protocol.TBase, Thrift.Protocol.TAbstractBase {
+    public GetAttachments_args() {
+    }
+
+    public void Read(Thrift.Protocol.TProtocol iprot) {
+      iprot.IncrementRecursionDepth();
+      try {
+        Thrift.Protocol.TField field;
+        iprot.ReadStructBegin();
+        while (true) {
+          field = iprot.ReadFieldBegin();
+          if (field.Type == Thrift.Protocol.TType.Stop) {
+            break;
+          }
+          switch (field.ID) {
+            default:
+              Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              break;
+          }
+          iprot.ReadFieldEnd();
+        }
+        iprot.ReadStructEnd();
+      } finally {
+        iprot.DecrementRecursionDepth();
+      }
+    }
+
+    public void Write(Thrift.Protocol.TProtocol oprot) {
+      oprot.IncrementRecursionDepth();
+      try {
+        var struc = new Thrift.Protocol.TStruct("GetAttachments_args");
+        oprot.WriteStructBegin(struc);
+        oprot.WriteFieldStop();
+        oprot.WriteStructEnd();
+      } finally {
+        oprot.DecrementRecursionDepth();
+      }
+    }
+  }
+
+  [System.Serializable]
+  public class GetAttachments_result : Thrift.Protocol.TBase, Thrift.Protocol.TAbstractBase {
+    private System.Collections.Generic.List<MAttachment> _success;
+    [System.Serializable]
+    public struct Isset {
+      public bool success;
+    }
+    public Isset __isset;
+
+    public System.Collections.Generic.List<MAttachment> Success {
+      get {
+        return _success;
+      }
+      set {
+        __isset.success = true;
+        this._success = value;
+      }
+    }
+
+    public GetAttachments_result() {
+    }
+
+    public void Read(Thrift.Protocol.TProtocol iprot) {
+      iprot.IncrementRecursionDepth();
+      try {
+        Thrift.Protocol.TField field;
+        iprot.ReadStructBegin();
+        while (true) {
+          field = iprot.ReadFieldBegin();
+          if (field.Type == Thrift.Protocol.TType.Stop) {
+            break;
+          }
+          switch (field.ID) {
+            case 0:
+              if (field.Type == Thrift.Protocol.TType.List) {
+                {
+                  Success = new System.Collections.Generic.List<MAttachment>();
+                  Thrift.Protocol.TList _list132 = iprot.ReadListBegin();
+                  for( int _i133 = 0; _i133 < _list132.Count; ++_i133)
+                  {
+                    MAttachment _elem134;
+                    _elem134 = new MAttachment();
+                    _elem134.Read(iprot);
+                    Success.Add(_elem134);
+                  }
+                  iprot.ReadListEnd();
+                }
+              } else {
+                Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            default:
+              Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              break;
+          }
+          iprot.ReadFieldEnd();
+        }
+        iprot.ReadStructEnd();
+      } finally {
+        iprot.DecrementRecursionDepth();
+      }
+    }
+
+    public void Write(Thrift.Protocol.TProtocol oprot) {
+      oprot.IncrementRecursionDepth();
+      try {
+        var struc = new Thrift.Protocol.TStruct("GetAttachments_result");
+        oprot.WriteStructBegin(struc);
+        var field = new Thrift.Protocol.TField();
+        if (this.__isset.success) {
+          if (Success != null) {
+            field.Name = "Success";
+            field.Type = Thrift.Protocol.TType.List;
+            field.ID = 0;
+            oprot.WriteFieldBegin(field);
+            {
+              oprot.WriteListBegin(new Thrift.Protocol.TList(Thrift.Protocol.TType.Struct, Success.Count));
+              foreach (MAttachment _iter135 in Success)
+              {
+                _iter135.Write(oprot);
+              }
+              oprot.WriteListEnd();
+            }
+            oprot.WriteFieldEnd();
+          }
+        }
+        oprot.WriteFieldStop();
+        oprot.WriteStructEnd();
+      } finally {
+        oprot.DecrementRecursionDepth();
+      }
+    }
+  }
+
+  [System.Serializable]
+  public class GetAttachmentsByID_args : Thrift.Protocol.TBase, Thrift.Protocol.TAbstractBase {
+    private string _id;
+    [System.Serializable]
+    public struct Isset {
+      public bool id;
+    }
+    public Isset __isset;
+
+    public string Id {
+      get {
+        return _id;
+      }
+      set {
+        __isset.id = true;
+        this._id = value;
+      }
+    }
+
+    public GetAttachmentsByID_args() {
+    }
+
+    public void Read(Thrift.Protocol.TProtocol iprot) {
+      iprot.IncrementRecursionDepth();
+      try {
+        Thrift.Protocol.TField field;
+        iprot.ReadStructBegin();
+        while (true) {
+          field = iprot.ReadFieldBegin();
+          if (field.Type == Thrift.Protocol.TType.Stop) {
+            break;
+          }
+          switch (field.ID) {
+            case 1:
+              if (field.Type == Thrift.Protocol.TType.String) {
+                Id = iprot.ReadString();
+              } else {
+                Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            default:
+              Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              break;
+          }
+          iprot.ReadFieldEnd();
+        }
+        iprot.ReadStructEnd();
+      } finally {
+        iprot.DecrementRecursionDepth();
+      }
+    }
+
+    public void Write(Thrift.Protocol.TProtocol oprot) {
+      oprot.IncrementRecursionDepth();
+      try {
+        var struc = new Thrift.Protocol.TStruct("GetAttachmentsByID_args");
+        oprot.WriteStructBegin(struc);
+        var field = new Thrift.Protocol.TField();
+        if (Id != null && __isset.id) {
+          field.Name = "id";
+          field.Type = Thrift.Protocol.TType.String;
+          field.ID = 1;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteString(Id);
+          oprot.WriteFieldEnd();
+        }
+        oprot.WriteFieldStop();
+        oprot.WriteStructEnd();
+      } finally {
+        oprot.DecrementRecursionDepth();
+      }
+    }
+  }
+
+  [System.Serializable]
+  public class GetAttachmentsByID_result : Thrift.Protocol.TBase, Thrift.Protocol.TAbstractBase {
+    private System.Collections.Generic.List<MAttachment> _success;
+    [System.Serializable]
+    public struct Isset {
+      public bool success;
+    }
+    public Isset __isset;
+
+    public System.Collections.Generic.List<MAttachment> Success {
+      get {
+        return _success;
+      }
+      set {
+        __isset.success = true;
+        this._success = value;
+      }
+    }
+
+    public GetAttachmentsByID_result() {
+    }
+
+    public void Read(Thrift.Protocol.TProtocol iprot) {
+      iprot.IncrementRecursionDepth();
+      try {
+        Thrift.Protocol.TField field;
+        iprot.ReadStructBegin();
+        while (true) {
+          field = iprot.ReadFieldBegin();
+          if (field.Type == Thrift.Protocol.TType.Stop) {
+            break;
+          }
+          switch (field.ID) {
+            case 0:
+              if (field.Type == Thrift.Protocol.TType.List) {
+                {
+                  Success = new System.Collections.Generic.List<MAttachment>();
+                  Thrift.Protocol.TList _list136 = iprot.ReadListBegin();
+                  for( int _i137 = 0; _i137 < _list136.Count; ++_i137)
+                  {
+                    MAttachment _elem138;
+                    _elem138 = new MAttachment();
+                    _elem138.Read(iprot);
+                    Success.Add(_elem138);
+                  }
+                  iprot.ReadListEnd();
+                }
+              } else {
+                Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            default:
+              Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              break;
+          }
+          iprot.ReadFieldEnd();
+        }
+        iprot.ReadStructEnd();
+      } finally {
+        iprot.DecrementRecursionDepth();
+      }
+    }
+
+    public void Write(Thrift.Protocol.TProtocol oprot) {
+      oprot.IncrementRecursionDepth();
+      try {
+        var struc = new Thrift.Protocol.TStruct("GetAttachmentsByID_result");
+        oprot.WriteStructBegin(struc);
+        var field = new Thrift.Protocol.TField();
+        if (this.__isset.success) {
+          if (Success != null) {
+            field.Name = "Success";
+            field.Type = Thrift.Protocol.TType.List;
+            field.ID = 0;
+            oprot.WriteFieldBegin(field);
+            {
+              oprot.WriteListBegin(new Thrift.Protocol.TList(Thrift.Protocol.TType.Struct, Success.Count));
+              foreach (MAttachment _iter139 in Success)
+              {
+                _iter139.Write(oprot);
+              }
+              oprot.WriteListEnd();
+            }
+            oprot.WriteFieldEnd();
+          }
+        }
+        oprot.WriteFieldStop();
+        oprot.WriteStructEnd();
+      } finally {
+        oprot.DecrementRecursionDepth();
+      }
+    }
+  }
+
+  [System.Serializable]
+  public class GetAttachmentsByName_args : Thrift.Protocol.TBase, Thrift.Protocol.TAbstractBase {
+    private string _name;
+    [System.Serializable]
+    public struct Isset {
+      public bool name;
+    }
+    public Isset __isset;
+
+    public string Name {
+      get {
+        return _name;
+      }
+      set {
+        __isset.name = true;
+        this._name = value;
+      }
+    }
+
+    public GetAttachmentsByName_args() {
+    }
+
+    public void Read(Thrift.Protocol.TProtocol iprot) {
+      iprot.IncrementRecursionDepth();
+      try {
+        Thrift.Protocol.TField field;
+        iprot.ReadStructBegin();
+        while (true) {
+          field = iprot.ReadFieldBegin();
+          if (field.Type == Thrift.Protocol.TType.Stop) {
+            break;
+          }
+          switch (field.ID) {
+            case 1:
+              if (field.Type == Thrift.Protocol.TType.String) {
+                Name = iprot.ReadString();
+              } else {
+                Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            default:
+              Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              break;
+          }
+          iprot.ReadFieldEnd();
+        }
+        iprot.ReadStructEnd();
+      } finally {
+        iprot.DecrementRecursionDepth();
+      }
+    }
+
+    public void Write(Thrift.Protocol.TProtocol oprot) {
+      oprot.IncrementRecursionDepth();
+      try {
+        var struc = new Thrift.Protocol.TStruct("GetAttachmentsByName_args");
+        oprot.WriteStructBegin(struc);
+        var field = new Thrift.Protocol.TField();
+        if (Name != null && __isset.name) {
+          field.Name = "name";
+          field.Type = Thrift.Protocol.TType.String;
+          field.ID = 1;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteString(Name);
+          oprot.WriteFieldEnd();
+        }
+        oprot.WriteFieldStop();
+        oprot.WriteStructEnd();
+      } finally {
+        oprot.DecrementRecursionDepth();
+      }
+    }
+  }
+
+  [System.Serializable]
+  public class GetAttachmentsByName_result : Thrift.Protocol.TBase, Thrift.Protocol.TAbstractBase {
+    private System.Collections.Generic.List<MAttachment> _success;
+    [System.Serializable]
+    public struct Isset {
+      public bool success;
+    }
+    public Isset __isset;
+
+    public System.Collections.Generic.List<MAttachment> Success {
+      get {
+        return _success;
+      }
+      set {
+        __isset.success = true;
+        this._success = value;
+      }
+    }
+
+    public GetAttachmentsByName_result() {
+    }
+
+    public void Read(Thrift.Protocol.TProtocol iprot) {
+      iprot.IncrementRecursionDepth();
+      try {
+        Thrift.Protocol.TField field;
+        iprot.ReadStructBegin();
+        while (true) {
+          field = iprot.ReadFieldBegin();
+          if (field.Type == Thrift.Protocol.TType.Stop) {
+            break;
+          }
+          switch (field.ID) {
+            case 0:
+              if (field.Type == Thrift.Protocol.TType.List) {
+                {
+                  Success = new System.Collections.Generic.List<MAttachment>();
+                  Thrift.Protocol.TList _list140 = iprot.ReadListBegin();
+                  for( int _i141 = 0; _i141 < _list140.Count; ++_i141)
+                  {
+                    MAttachment _elem142;
+                    _elem142 = new MAttachment();
+                    _elem142.Read(iprot);
+                    Success.Add(_elem142);
+                  }
+                  iprot.ReadListEnd();
+                }
+              } else {
+                Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            default:
+              Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              break;
+          }
+          iprot.ReadFieldEnd();
+        }
+        iprot.ReadStructEnd();
+      } finally {
+        iprot.DecrementRecursionDepth();
+      }
+    }
+
+    public void Write(Thrift.Protocol.TProtocol oprot) {
+      oprot.IncrementRecursionDepth();
+      try {
+        var struc = new Thrift.Protocol.TStruct("GetAttachmentsByName_result");
+        oprot.WriteStructBegin(struc);
+        var field = new Thrift.Protocol.TField();
+        if (this.__isset.success) {
+          if (Success != null) {
+            field.Name = "Success";
+            field.Type = Thrift.Protocol.TType.List;
+            field.ID = 0;
+            oprot.WriteFieldBegin(field);
+            {
+              oprot.WriteListBegin(new Thrift.Protocol.TList(Thrift.Protocol.TType.Struct, Success.Count));
+              foreach (MAttachment _iter143 in Success)
+              {
+                _iter143.Write(oprot);
+              }
+              oprot.WriteListEnd();
+            }
+            oprot.WriteFieldEnd();
+          }
+        }
+        oprot.WriteFieldStop();
+        oprot.WriteStructEnd();
+      } finally {
+        oprot.DecrementRecursionDepth();
+      }
+    }
+  }
+
+  [System.Serializable]
+  public class GetAttachmentsChildrenRecursive_args : Thrift.Protocol.TBase, Thrift.Protocol.TAbstractBase {
+    private string _id;
+    [System.Serializable]
+    public struct Isset {
+      public bool id;
+    }
+    public Isset __isset;
+
+    public string Id {
+      get {
+        return _id;
+      }
+      set {
+        __isset.id = true;
+        this._id = value;
+      }
+    }
+
+    public GetAttachmentsChildrenRecursive_args() {
+    }
+
+    public void Read(Thrift.Protocol.TProtocol iprot) {
+      iprot.IncrementRecursionDepth();
+      try {
+        Thrift.Protocol.TField field;
+        iprot.ReadStructBegin();
+        while (true) {
+          field = iprot.ReadFieldBegin();
+          if (field.Type == Thrift.Protocol.TType.Stop) {
+            break;
+          }
+          switch (field.ID) {
+            case 1:
+              if (field.Type == Thrift.Protocol.TType.String) {
+                Id = iprot.ReadString();
+              } else {
+                Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            default:
+              Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              break;
+          }
+          iprot.ReadFieldEnd();
+        }
+        iprot.ReadStructEnd();
+      } finally {
+        iprot.DecrementRecursionDepth();
+      }
+    }
+
+    public void Write(Thrift.Protocol.TProtocol oprot) {
+      oprot.IncrementRecursionDepth();
+      try {
+        var struc = new Thrift.Protocol.TStruct("GetAttachmentsChildrenRecursive_args");
+        oprot.WriteStructBegin(struc);
+        var field = new Thrift.Protocol.TField();
+        if (Id != null && __isset.id) {
+          field.Name = "id";
+          field.Type = Thrift.Protocol.TType.String;
+          field.ID = 1;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteString(Id);
+          oprot.WriteFieldEnd();
+        }
+        oprot.WriteFieldStop();
+        oprot.WriteStructEnd();
+      } finally {
+        oprot.DecrementRecursionDepth();
+      }
+    }
+  }
+
+  [System.Serializable]
+  public class GetAttachmentsChildrenRecursive_result : Thrift.Protocol.TBase, Thrift.Protocol.TAbstractBase {
+    private System.Collections.Generic.List<MAttachment> _success;
+    [System.Serializable]
+    public struct Isset {
+      public bool success;
+    }
+    public Isset __isset;
+
+    public System.Collections.Generic.List<MAttachment> Success {
+      get {
+        return _success;
+      }
+      set {
+        __isset.success = true;
+        this._success = value;
+      }
+    }
+
+    public GetAttachmentsChildrenRecursive_result() {
+    }
+
+    public void Read(Thrift.Protocol.TProtocol iprot) {
+      iprot.IncrementRecursionDepth();
+      try {
+        Thrift.Protocol.TField field;
+        iprot.ReadStructBegin();
+        while (true) {
+          field = iprot.ReadFieldBegin();
+          if (field.Type == Thrift.Protocol.TType.Stop) {
+            break;
+          }
+          switch (field.ID) {
+            case 0:
+              if (field.Type == Thrift.Protocol.TType.List) {
+                {
+                  Success = new System.Collections.Generic.List<MAttachment>();
+                  Thrift.Protocol.TList _list144 = iprot.ReadListBegin();
+                  for( int _i145 = 0; _i145 < _list144.Count; ++_i145)
+                  {
+                    MAttachment _elem146;
+                    _elem146 = new MAttachment();
+                    _elem146.Read(iprot);
+                    Success.Add(_elem146);
+                  }
+                  iprot.ReadListEnd();
+                }
+              } else {
+                Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            default:
+              Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              break;
+          }
+          iprot.ReadFieldEnd();
+        }
+        iprot.ReadStructEnd();
+      } finally {
+        iprot.DecrementRecursionDepth();
+      }
+    }
+
+    public void Write(Thrift.Protocol.TProtocol oprot) {
+      oprot.IncrementRecursionDepth();
+      try {
+        var struc = new Thrift.Protocol.TStruct("GetAttachmentsChildrenRecursive_result");
+        oprot.WriteStructBegin(struc);
+        var field = new Thrift.Protocol.TField();
+        if (this.__isset.success) {
+          if (Success != null) {
+            field.Name = "Success";
+            field.Type = Thrift.Protocol.TType.List;
+            field.ID = 0;
+            oprot.WriteFieldBegin(field);
+            {
+              oprot.WriteListBegin(new Thrift.Protocol.TList(Thrift.Protocol.TType.Struct, Success.Count));
+              foreach (MAttachment _iter147 in Success)
+              {
+                _iter147.Write(oprot);
+              }
+              oprot.WriteListEnd();
+            }
+            oprot.WriteFieldEnd();
+          }
+        }
+        oprot.WriteFieldStop();
+        oprot.WriteStructEnd();
+      } finally {
+        oprot.DecrementRecursionDepth();
+      }
+    }
+  }
+
+  [System.Serializable]
+  public class GetAttachmentsParentsRecursive_args : Thrift.Protocol.TBase, Thrift.Protocol.TAbstractBase {
+    private string _id;
+    [System.Serializable]
+    public struct Isset {
+      public bool id;
+    }
+    public Isset __isset;
+
+    public string Id {
+      get {
+        return _id;
+      }
+      set {
+        __isset.id = true;
+        this._id = value;
+      }
+    }
+
+    public GetAttachmentsParentsRecursive_args() {
+    }
+
+    public void Read(Thrift.Protocol.TProtocol iprot) {
+      iprot.IncrementRecursionDepth();
+      try {
+        Thrift.Protocol.TField field;
+        iprot.ReadStructBegin();
+        while (true) {
+          field = iprot.ReadFieldBegin();
+          if (field.Type == Thrift.Protocol.TType.Stop) {
+            break;
+          }
+          switch (field.ID) {
+            case 1:
+              if (field.Type == Thrift.Protocol.TType.String) {
+                Id = iprot.ReadString();
+              } else {
+                Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            default:
+              Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              break;
+          }
+          iprot.ReadFieldEnd();
+        }
+        iprot.ReadStructEnd();
+      } finally {
+        iprot.DecrementRecursionDepth();
+      }
+    }
+
+    public void Write(Thrift.Protocol.TProtocol oprot) {
+      oprot.IncrementRecursionDepth();
+      try {
+        var struc = new Thrift.Protocol.TStruct("GetAttachmentsParentsRecursive_args");
+        oprot.WriteStructBegin(struc);
+        var field = new Thrift.Protocol.TField();
+        if (Id != null && __isset.id) {
+          field.Name = "id";
+          field.Type = Thrift.Protocol.TType.String;
+          field.ID = 1;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteString(Id);
+          oprot.WriteFieldEnd();
+        }
+        oprot.WriteFieldStop();
+        oprot.WriteStructEnd();
+      } finally {
+        oprot.DecrementRecursionDepth();
+      }
+    }
+  }
+
+  [System.Serializable]
+  public class GetAttachmentsParentsRecursive_result : Thrift.Protocol.TBase, Thrift.Protocol.TAbstractBase {
+    private System.Collections.Generic.List<MAttachment> _success;
+    [System.Serializable]
+    public struct Isset {
+      public bool success;
+    }
+    public Isset __isset;
+
+    public System.Collections.Generic.List<MAttachment> Success {
+      get {
+        return _success;
+      }
+      set {
+        __isset.success = true;
+        this._success = value;
+      }
+    }
+
+    public GetAttachmentsParentsRecursive_result() {
+    }
+
+    public void Read(Thrift.Protocol.TProtocol iprot) {
+      iprot.IncrementRecursionDepth();
+      try {
+        Thrift.Protocol.TField field;
+        iprot.ReadStructBegin();
+        while (true) {
+          field = iprot.ReadFieldBegin();
+          if (field.Type == Thrift.Protocol.TType.Stop) {
+            break;
+          }
+          switch (field.ID) {
+            case 0:
+              if (field.Type == Thrift.Protocol.TType.List) {
+                {
+                  Success = new System.Collections.Generic.List<MAttachment>();
+                  Thrift.Protocol.TList _list148 = iprot.ReadListBegin();
+                  for( int _i149 = 0; _i149 < _list148.Count; ++_i149)
+                  {
+                    MAttachment _elem150;
+                    _elem150 = new MAttachment();
+                    _elem150.Read(iprot);
+                    Success.Add(_elem150);
+                  }
+                  iprot.ReadListEnd();
+                }
+              } else {
+                Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            default:
+              Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              break;
+          }
+          iprot.ReadFieldEnd();
+        }
+        iprot.ReadStructEnd();
+      } finally {
+        iprot.DecrementRecursionDepth();
+      }
+    }
+
+    public void Write(Thrift.Protocol.TProtocol oprot) {
+      oprot.IncrementRecursionDepth();
+      try {
+        var struc = new Thrift.Protocol.TStruct("GetAttachmentsParentsRecursive_result");
+        oprot.WriteStructBegin(struc);
+        var field = new Thrift.Protocol.TField();
+        if (this.__isset.success) {
+          if (Success != null) {
+            field.Name = "Success";
+            field.Type = Thrift.Protocol.TType.List;
+            field.ID = 0;
+            oprot.WriteFieldBegin(field);
+            {
+              oprot.WriteListBegin(new Thrift.Protocol.TList(Thrift.Protocol.TType.Struct, Success.Count));
+              foreach (MAttachment _iter151 in Success)
+              {
+                _iter151.Write(oprot);
+              }
+              oprot.WriteListEnd();
+            }
+            oprot.WriteFieldEnd();
+          }
+        }
+        oprot.WriteFieldStop();
+        oprot.WriteStructEnd();
+      } finally {
+        oprot.DecrementRecursionDepth();
+      }
+    }
   }
 
 }

@@ -146,5 +146,15 @@ public class SceneAccessTests : System.IDisposable
         var format = Assert.Throws<TApplicationException>(() => client.GetData("fbx", "quad"));
         Assert.Equal(TApplicationException.ExceptionType.InternalError, format.Type);
         Assert.Equal("Cup", client.GetSceneObjectByID("cup").Name);
+
+        // The scene processor leaves unknown names to MMIServiceBase.Processor.
+        var prot = loopback.Protocol;
+        prot.WriteMessageBegin(new Thrift.Protocol.TMessage("NoSuchCall", Thrift.Protocol.TMessageType.Call, 0));
+        new MSceneAccess.GetSceneObjectByID_args { Id = "cup" }.Write(prot);
+        prot.WriteMessageEnd();
+        prot.Transport.Flush();
+        var unknown = Assert.Throws<TApplicationException>(() => client.recv_GetSceneObjectByID());
+        Assert.Equal(TApplicationException.ExceptionType.UnknownMethod, unknown.Type);
+        Assert.Equal("Cup", client.GetSceneObjectByID("cup").Name);
     }
 }

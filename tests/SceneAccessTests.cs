@@ -70,6 +70,7 @@ public class SceneAccessTests : System.IDisposable
     [Fact]
     public void Transforms()
     {
+        scene.SceneObjects.Add(new MSceneObject { ID = "light", Name = "Light" });
         Assert.Equal(new[] { "table", "cup", "spoon", "door" }, client.GetTransforms().Select(t => t.ID));
         var door = client.GetTransformByID("door");
         Assert.Equal(new double[] { 10, 0, 0 }, Xyz(door.Position));
@@ -101,6 +102,7 @@ public class SceneAccessTests : System.IDisposable
         Assert.Equal(new[] { "a1", "a2" }, full.Avatars.Select(a => a.ID));
 
         Assert.Equal(4, client.GetSceneChanges().SceneObjects.Count);
+        scene.SceneObjects.RemoveAt(0);
         scene.SceneObjects.Add(SceneObject("lamp", "Lamp", V(3, 3, 3)));
         scene.Avatars.Add(new MAvatar { ID = "a3", Name = "Carol", Position = V(0, 0, 0) });
         var changes = client.GetSceneChanges();

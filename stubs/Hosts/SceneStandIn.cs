@@ -14,9 +14,9 @@ public class SceneStandIn : MSceneAccess.ISync
     public double SimulationTime { get; set; }
     public MNavigationMesh NavigationMesh { get; set; }
 
-    // How many scene objects and avatars the previous GetSceneChanges reported.
-    private int sceneObjectsReported;
-    private int avatarsReported;
+    // The scene objects and avatars that earlier GetSceneChanges calls reported.
+    private readonly HashSet<MSceneObject> sceneObjectsReported = new HashSet<MSceneObject>();
+    private readonly HashSet<MAvatar> avatarsReported = new HashSet<MAvatar>();
 
     public List<MSceneObject> GetSceneObjects() => SceneObjects;
 
@@ -36,7 +36,7 @@ public class SceneStandIn : MSceneAccess.ISync
 
     public MMesh GetMeshByID(string id) => Meshes.Find(m => m.ID == id);
 
-    public List<MTransform> GetTransforms() => SceneObjects.Select(o => o.Transform).ToList();
+    public List<MTransform> GetTransforms() => SceneObjects.Where(o => o.Transform != null).Select(o => o.Transform).ToList();
 
     public MTransform GetTransformByID(string id) => GetTransforms().Find(t => t.ID == id);
 
@@ -53,11 +53,9 @@ public class SceneStandIn : MSceneAccess.ISync
     public MSceneUpdate GetSceneChanges()
     {
         var changes = new MSceneUpdate {
-            SceneObjects = SceneObjects.Skip(sceneObjectsReported).ToList(),
-            Avatars = Avatars.Skip(avatarsReported).ToList(),
+            SceneObjects = SceneObjects.Where(sceneObjectsReported.Add).ToList(),
+            Avatars = Avatars.Where(avatarsReported.Add).ToList(),
         };
-        sceneObjectsReported = SceneObjects.Count;
-        avatarsReported = Avatars.Count;
         return changes;
     }
 

@@ -64,6 +64,7 @@ public class SkeletonAccessTests : System.IDisposable
         client.SetGlobalJointPosition("a", Knee, V(1, 2, 3));
         client.SetGlobalJointRotation("a", Knee, Q(0, 1, 0, 0));
         client.SetLocalJointPosition("a", Hip, V(4, 5, 6));
+        client.SetGlobalJointPosition("a", Hip, null);
 
         var global = client.GetCurrentGlobalPosture("a");
         Assert.Equal("a", global.AvatarID);

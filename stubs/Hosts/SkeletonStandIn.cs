@@ -57,7 +57,7 @@ public class SkeletonStandIn : MSkeletonAccess.ISync
     public List<MVector3> GetCurrentJointPositions(string avatarID)
     {
         var avatar = avatars[avatarID];
-        return avatar.Joints.Select(j => avatar.GlobalPositions.GetValueOrDefault(j, Origin())).ToList();
+        return avatar.Joints.Select(j => avatar.GlobalPositions.GetValueOrDefault(j) ?? Origin()).ToList();
     }
 
     public MVector3 GetRootPosition(string avatarID) => avatars[avatarID].RootPosition;
@@ -107,22 +107,22 @@ public class SkeletonStandIn : MSkeletonAccess.ISync
         var avatar = avatars[avatarId];
         var values = new List<double>();
         foreach (var joint in avatar.Joints) {
-            var p = avatar.LocalPositions.GetValueOrDefault(joint, Origin());
-            var r = avatar.LocalRotations.GetValueOrDefault(joint, Unrotated());
+            var p = avatar.LocalPositions.GetValueOrDefault(joint) ?? Origin();
+            var r = avatar.LocalRotations.GetValueOrDefault(joint) ?? Unrotated();
             values.AddRange(new[] { p.X, p.Y, p.Z, r.X, r.Y, r.Z, r.W });
         }
         avatar.Values = new MAvatarPostureValues { AvatarID = avatarId, Values = values };
         return avatar.Values;
     }
 
-    // One transform per animated joint, named by the joint's number; a joint never set is at the
-    // origin, unrotated.
+    // One transform per animated joint, named by the joint's number; a joint never set, or set to
+    // null, is at the origin, unrotated.
     private MAvatarPosture Posture(string avatarID, Dictionary<MJointType, MVector3> positions, Dictionary<MJointType, MQuaternion> rotations)
     {
         var joints = avatars[avatarID].Joints.Select(j => new MTransform {
             ID = ((int)j).ToString(),
-            Position = positions.GetValueOrDefault(j, Origin()),
-            Rotation = rotations.GetValueOrDefault(j, Unrotated()),
+            Position = positions.GetValueOrDefault(j) ?? Origin(),
+            Rotation = rotations.GetValueOrDefault(j) ?? Unrotated(),
         });
         return new MAvatarPosture { AvatarID = avatarID, Joints = joints.ToList() };
     }

@@ -50,14 +50,10 @@ public class SceneStandIn : MSceneAccess.ISync
 
     public double GetSimulationTime() => SimulationTime;
 
-    public MSceneUpdate GetSceneChanges()
-    {
-        var changes = new MSceneUpdate {
-            SceneObjects = SceneObjects.Where(sceneObjectsReported.Add).ToList(),
-            Avatars = Avatars.Where(avatarsReported.Add).ToList(),
-        };
-        return changes;
-    }
+    public MSceneUpdate GetSceneChanges() => new MSceneUpdate {
+        SceneObjects = SceneObjects.Where(sceneObjectsReported.Add).ToList(),
+        Avatars = Avatars.Where(avatarsReported.Add).ToList(),
+    };
 
     public MSceneUpdate GetFullScene() => new MSceneUpdate { SceneObjects = SceneObjects, Avatars = Avatars };
 
